@@ -1,0 +1,12 @@
+namespace Jalravan.Sdk.Api.Models.JalravanBonds
+{
+  public class PriceComposite
+  {
+    public string Outcome { get; set; }
+    public string Message { get; set; }
+    public string Identity { get; set; }
+    public double? Delay { get; set; }
+    public InstrumentIdentifierBrief InstrumentIdentifierBrief { get; set; }
+    public TradedPrice TradedPrice { get; set; }
+  }
+}

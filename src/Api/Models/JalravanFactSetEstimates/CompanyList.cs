@@ -1,0 +1,11 @@
+namespace Jalravan.Sdk.Api.Models.JalravanFactSetEstimates
+{
+  public class CompanyList
+  {
+    public string Outcome { get; set; }
+    public string Message { get; set; }
+    public string Identity { get; set; }
+    public double? Delay { get; set; }
+    public Company[] Companies { get; set; }
+  }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanFactSetFundamentals
+{
+    public class CompanyCashFlowStatement
+    {
+        public string Outcome { get; set; }
+
+        public string Message { get; set; }
+
+        public string Identity { get; set; }
+
+        public Nullable<double> Delay { get; set; }
+
+        public Company Company { get; set; }
+
+        public FinancialStatement CashFlowStatement { get; set; }
+        
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanFactSetFundamentals
+{
+    public class CompanyList
+    {
+        public string Outcome { get; set; }
+
+        public string Message { get; set; }
+
+        public string Identity { get; set; }
+
+        public Nullable<double> Delay { get; set; }
+
+        public Company[] Companies { get; set; }
+        
+    }
+}

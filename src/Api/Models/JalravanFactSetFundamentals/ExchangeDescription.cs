@@ -1,0 +1,12 @@
+namespace Jalravan.Sdk.Api.Models.JalravanFactSetFundamentals
+{
+    public class ExchangeDescription
+    {
+        public string MarketIdentificationCode { get; set; }
+
+        public string Market { get; set; }
+
+        public string Region { get; set; }
+        
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanFundFundamentals
+{
+    public class FundAssetAllocation
+    {
+        public string Outcome { get; set; }
+
+        public string Message { get; set; }
+
+        public string Identity { get; set; }
+
+        public Nullable<double> Delay { get; set; }
+
+        public Fund Fund { get; set; }
+
+        public StockAssetAllocation StockAssetAllocation { get; set; }
+
+        public BondAssetAllocation BondAssetAllocation { get; set; }
+
+        public OtherAssetAllocation OtherAssetAllocation { get; set; }
+        
+    }
+}

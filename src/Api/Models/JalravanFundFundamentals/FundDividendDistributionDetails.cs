@@ -1,0 +1,20 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanFundFundamentals
+{
+    public class FundDividendDistributionDetails
+    {
+        public string Outcome { get; set; }
+
+        public string Message { get; set; }
+
+        public string Identity { get; set; }
+
+        public Nullable<double> Delay { get; set; }
+
+        public Fund Fund { get; set; }
+
+        public DividendDistributionDetails DividendDistributionDetails { get; set; }
+        
+    }
+}

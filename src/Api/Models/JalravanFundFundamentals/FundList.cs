@@ -1,0 +1,18 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanFundFundamentals
+{
+    public class FundList
+    {
+        public string Outcome { get; set; }
+
+        public string Message { get; set; }
+
+        public string Identity { get; set; }
+
+        public Nullable<double> Delay { get; set; }
+
+        public Fund[] Funds { get; set; }
+        
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanFundFundamentals
+{
+    public class FundSectorWeightings
+    {
+        public string Outcome { get; set; }
+
+        public string Message { get; set; }
+
+        public string Identity { get; set; }
+
+        public Nullable<double> Delay { get; set; }
+
+        public Fund Fund { get; set; }
+
+        public StockSectorWeightings StockSectorWeightings { get; set; }
+
+        public BondSuperSectorWeightings BondSuperSectorWeightings { get; set; }
+        
+    }
+}

@@ -1,0 +1,14 @@
+namespace Jalravan.Sdk.Api.Models.JalravanFundFundamentals
+{
+    public class FundamentalDescription
+    {
+        public string Type { get; set; }
+
+        public string Name { get; set; }
+
+        public string ValueType { get; set; }
+
+        public string Description { get; set; }
+        
+    }
+}

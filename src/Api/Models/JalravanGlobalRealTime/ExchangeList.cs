@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalRealTime
+{
+	public class ExchangeList
+	{
+		/// <summary>
+		/// Value indicating the outcome that your request has been processed.
+		/// </summary>
+		public string Outcome { get; set; }
+		
+		/// <summary>
+		/// Human readable details about the outcome value.
+		/// </summary>
+		public string Message { get; set; }
+		
+		/// <summary>
+		/// Session identifier for the complete request.
+		/// </summary>
+		public string Identity { get; set; }
+		
+		/// <summary>
+		/// Indicates the delay in minutes of the requested data.
+		/// </summary>
+		public double? Delay { get; set; }
+		
+		/// <summary>
+		/// List of details about the exchanges covered by this service.
+		/// </summary>
+		public ExchangeDescription[] ExchangeDescriptions { get; set; }
+
+	}
+}

@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInsider
+{
+    public class Footnote
+    {
+        public string text { get; set; }
+    }
+}

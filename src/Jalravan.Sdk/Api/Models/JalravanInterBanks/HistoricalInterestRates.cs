@@ -1,0 +1,21 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks
+{
+    public class HistoricalInterestRates
+    {
+    
+        public string Outcome { get; set; }
+        
+        public string Message { get; set; }
+        
+        public string Identity { get; set; }
+        
+        public double? Delay { get; set; }
+        
+        public string Type { get; set; }
+        
+        public RateDescription Description { get; set; }
+        
+        public Rate[] Rates { get; set; }
+        
+    }
+}

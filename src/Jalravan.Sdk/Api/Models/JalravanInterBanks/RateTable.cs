@@ -1,0 +1,17 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks
+{
+    public class RateTable
+    {
+            
+        public string Outcome { get; set; }
+        
+        public string Message { get; set; }
+        
+        public string Identity { get; set; }
+        
+        public double? Delay { get; set; }
+        
+        public RateTableLine[] RateTableLines { get; set; }
+        
+    }
+}

@@ -1,0 +1,21 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks
+{
+    public class RateTableCell
+    {
+    
+        public string Outcome { get; set; }
+        
+        public string Message { get; set; }
+        
+        public string Identity { get; set; }
+        
+        public double? Delay { get; set; }
+        
+        public string CellType { get; set; }
+        
+        public double? Value { get; set; }
+        
+        public string Text { get; set; }
+        
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalravan.Sdk.Api.Models.JalravanAnalysts
+{
+    public enum AnalysisGroups
+    {
+        AnalystRecommendations,
+        AnalystRecommendationsAndHistogram,
+        CurrentSalesConsensus,
+        CurrentSalesConsensusChange,
+        SummaryCurrentStatistics,
+        SummaryCurrentStatisticsChange,
+        All
+    }
+}

@@ -1,0 +1,38 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalFundFundamentals
+{
+    /// <summary>
+    /// Fund region breakdowns
+    /// </summary>
+    public class FundRegionBreakdowns
+    {
+        /// <summary>
+        /// Outcome of the service call
+        /// </summary>
+        public string Outcome { get; set; }
+
+        /// <summary>
+        /// Error message
+        /// </summary>
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Unique identifier for the request
+        /// </summary>
+        public string Identity { get; set; }
+
+        /// <summary>
+        /// Approximate number of minutes by which the data was delayed when the request was received
+        /// </summary>
+        public double? Delay { get; set; }
+
+        /// <summary>
+        /// Fund targeted by the service call
+        /// </summary>
+        public Fund Fund { get; set; }
+
+        /// <summary>
+        /// List of Region Breakdowns for the target fund/date
+        /// </summary>
+        public RegionBreakdownsSet[] RegionBreakdownsSets { get; set; }
+    }
+}

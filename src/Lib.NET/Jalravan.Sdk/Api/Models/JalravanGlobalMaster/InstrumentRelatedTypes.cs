@@ -1,0 +1,6 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalMaster {
+    public enum InstrumentRelatedTypes {
+        None,
+        Securities,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalMaster {
+    public enum IssuerRelatedTypes {
+        None,
+        Instruments,
+        InstrumentsAndSecurities,
+    }
+}

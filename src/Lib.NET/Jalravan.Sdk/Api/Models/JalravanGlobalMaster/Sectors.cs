@@ -1,0 +1,14 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalMaster {
+    public enum Sectors {
+        Unknown,
+        BasicMaterials,
+        Conglomerates,
+        ConsumerGoods,
+        Financial,
+        Healthcare,
+        IndustrialGoods,
+        Services,
+        Technology,
+        Utilities,
+    }
+}

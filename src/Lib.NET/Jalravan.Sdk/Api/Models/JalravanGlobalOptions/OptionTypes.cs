@@ -1,0 +1,6 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalOptions {
+    public enum OptionTypes {
+        Call,
+        Put,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalQuotes {
+    public enum MarketMoverTypes {
+        PercentGainers,
+        PercentLosers,
+        MostActive,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalRealTime {
+    public enum TickPrecisions {
+        Seconds,
+        Minutes,
+        Hours,
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalRealTimeOptions {
+    public enum OptionTypes {
+        Call,
+        Put,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInsider {
+    public enum OwnershipTypes {
+        Direct,
+        Indirect,
+        Both,
+    }
+}

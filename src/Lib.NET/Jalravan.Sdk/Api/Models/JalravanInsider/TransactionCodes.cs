@@ -1,0 +1,26 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInsider {
+    public enum TransactionCodes {
+        All,
+        Purchase,
+        Sale,
+        TransactionReportedEarly,
+        NQSOGrant,
+        NQSODisposition,
+        NQSOSameDayExercise,
+        NQSODiscretionaryTransaction,
+        NQSOExercise,
+        Conversion,
+        ExpirationOfShortPosition,
+        ExpirationOfLongPosition,
+        ExerciseOutOfTheMoney,
+        ExerciceInTheMoney,
+        BonaFideGift,
+        SmallAcquisition,
+        AcquisitionOrDispositionByWill,
+        DepositOrWithDrawalFromTrust,
+        OtherAcquisitionOrDisposition,
+        Swap,
+        DispositionOfTender,
+        None,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum AIDIBORTypes {
+        OneMonth,
+        ThreeMonth,
+        SixMonth,
+        OneYear,
+        OneWeek,
+        TwoMonth,
+        Overnight,
+    }
+}

@@ -1,0 +1,12 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum BKIBORTypes {
+        OneMonth,
+        TwoMonth,
+        ThreeMonth,
+        SixMonth,
+        NineMonth,
+        OneYear,
+        Overnight,
+        OneWeek,
+    }
+}

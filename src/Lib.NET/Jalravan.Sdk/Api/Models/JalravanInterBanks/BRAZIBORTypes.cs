@@ -1,0 +1,6 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum BRAZIBORTypes {
+        Overnight,
+        OneYear,
+    }
+}

@@ -1,0 +1,19 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum BUBORTypes {
+        Overnight,
+        OneWeek,
+        TwoWeek,
+        OneMonth,
+        TwoMonth,
+        ThreeMonth,
+        FourMonth,
+        FiveMonth,
+        SixMonth,
+        SevenMonth,
+        EightMonth,
+        NineMonth,
+        TenMonth,
+        ElevenMonth,
+        OneYear,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum CDORTypes {
+        OneMonth,
+        TwoMonth,
+        ThreeMonth,
+        SixMonth,
+        TwelveMonth,
+    }
+}

@@ -1,0 +1,18 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum CIBORTypes {
+        OneWeek,
+        TwoWeek,
+        OneMonth,
+        TwoMonth,
+        ThreeMonth,
+        FourMonth,
+        FiveMonth,
+        SixMonth,
+        SevenMonth,
+        EightMonth,
+        NineMonth,
+        TenMonth,
+        ElevenMonth,
+        OneYear,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum COLIBORTypes {
+        Overnight,
+        OneMonth,
+        ThreeMonth,
+        SixMonth,
+    }
+}

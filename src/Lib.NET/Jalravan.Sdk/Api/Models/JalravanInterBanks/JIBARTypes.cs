@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum JIBARTypes {
+        OneMonth,
+        ThreeMonth,
+        SixMonth,
+        NineMonth,
+        OneYear,
+    }
+}

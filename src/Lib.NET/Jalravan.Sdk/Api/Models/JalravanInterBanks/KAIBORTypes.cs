@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum KAIBORTypes {
+        OneWeek,
+        TwoWeek,
+        OneMonth,
+        TwoMonth,
+        ThreeMonth,
+    }
+}

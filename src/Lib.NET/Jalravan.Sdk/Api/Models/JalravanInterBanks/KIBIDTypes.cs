@@ -1,0 +1,13 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum KIBIDTypes {
+        OneWeek,
+        TwoWeek,
+        OneMonth,
+        ThreeMonth,
+        SixMonth,
+        NoneMonth,
+        OneYear,
+        TwoYear,
+        ThreeYear,
+    }
+}

@@ -1,0 +1,19 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum LIBORTypes {
+        OneMonth,
+        TwoMonths,
+        ThreeMonths,
+        FourMonths,
+        FiveMonths,
+        SixMonths,
+        SevenMonths,
+        EightMonths,
+        NineMonths,
+        TenMonths,
+        ElevenMonths,
+        OneYear,
+        OneWeek,
+        TwoWeeks,
+        Overnite,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum MEXIBORTypes {
+        OneMonth,
+        ThreeMonth,
+        SixMonth,
+        NineMonth,
+        OneYear,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum PHIBORTypes {
+        OneMonth,
+        TwoMonth,
+        ThreeMonth,
+        SixMonth,
+        OneYear,
+    }
+}

@@ -1,0 +1,5 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks {
+    public enum RIGIBIDTypes {
+        Overnight,
+    }
+}

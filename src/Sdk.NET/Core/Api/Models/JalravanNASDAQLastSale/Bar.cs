@@ -1,0 +1,33 @@
+using Newtonsoft.Json;
+
+namespace Jalravan.Sdk.Api.Models.JalravanNASDAQLastSale
+{
+	public class Bar
+	{
+		public string StartDate { get; set; }
+
+		public string StartTime { get; set; }
+
+		public string EndDate { get; set; }
+
+		public string EndTime { get; set; }
+
+		public double? UTCOffset { get; set; }
+
+		public double? Open { get; set; }
+
+		public double? High { get; set; }
+
+		public double? Low { get; set; }
+
+		public double? Close { get; set; }
+
+		public double? Volume { get; set; }
+
+		public int? Trades { get; set; }
+
+		public double? TWAP { get; set; }
+
+		public double? VWAP { get; set; }
+	}
+}

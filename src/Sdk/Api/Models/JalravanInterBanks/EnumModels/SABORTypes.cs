@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks
+{
+	public enum SABORTypes
+	{
+		Overnight,
+	}
+}

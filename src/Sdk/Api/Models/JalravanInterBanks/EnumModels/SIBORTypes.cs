@@ -1,0 +1,23 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks
+{
+	public enum SIBORTypes
+	{
+		Overnight,
+
+		TomorrowNext,
+
+		OneWeek,
+
+		OneMonth,
+
+		TwoMonth,
+
+		ThreeMonth,
+
+		SixMonth,
+
+		NineMonth,
+
+		OneYear,
+	}
+}

@@ -1,0 +1,15 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks
+{
+	public enum SOFIBORTypes
+	{
+		Overnight,
+
+		OneWeek,
+
+		OneMonth,
+
+		TwoMonth,
+
+		ThreeMonth,
+	}
+}

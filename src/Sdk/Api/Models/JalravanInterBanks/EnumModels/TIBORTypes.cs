@@ -1,0 +1,19 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks
+{
+	public enum TIBORTypes
+	{
+		OneWeek,
+
+		OneMonth,
+
+		TwoMonth,
+
+		ThreeMonth,
+
+		SixMonth,
+
+		NineMonth,
+
+		OneYear,
+	}
+}

@@ -1,0 +1,19 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInterBanks
+{
+	public enum VILIBORTypes
+	{
+		Overnight,
+
+		OneWeek,
+
+		TwoWeek,
+
+		OneMonth,
+
+		ThreeMonth,
+
+		SixMonth,
+
+		OneYear,
+	}
+}

@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanMoneyMarkets
+{
+    public enum LIBORTypes
+    {
+        OneMonth, TwoMonths, ThreeMonths, FourMonths, FiveMonths, SixMonths, SevenMonths, EightMonths, NineMonths, TenMonths, ElevenMonths, OneYear, OneWeek, TwoWeeks, Overnite
+    }
+}

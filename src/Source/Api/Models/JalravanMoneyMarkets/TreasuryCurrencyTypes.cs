@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanMoneyMarkets
+{
+    public enum TreasuryCurrencyTypes
+    {
+        USD
+    }
+}

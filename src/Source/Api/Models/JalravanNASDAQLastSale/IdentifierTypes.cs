@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanNASDAQLastSale
+{
+    public enum IdentifierTypes
+    {
+        Symbol, CIK, CUSIP, ISIN, Valoren, SEDOL, FIGI, CompositeFIGI
+    }
+}

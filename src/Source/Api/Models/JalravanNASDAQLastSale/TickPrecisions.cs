@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanNASDAQLastSale
+{
+    public enum TickPrecisions
+    {
+        Seconds, Minutes, Hours
+    }
+}

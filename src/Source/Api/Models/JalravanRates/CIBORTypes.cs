@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanRates
+{
+    public enum CIBORTypes
+    {
+        OneWeek, TwoWeek, OneMonth, TwoMonth, ThreeMonth, FourMonth, FiveMonth, SixMonth, SevenMonth, EightMonth, NineMonth, TenMonth, ElevenMonth, OneYear
+    }
+}

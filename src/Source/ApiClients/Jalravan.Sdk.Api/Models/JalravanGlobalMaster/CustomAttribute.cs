@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using Jalravan.Sdk;
+using Jalravan.Sdk.Api;
+using Jalravan.Sdk.Api.Common;
+
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalMaster
+{
+    public class CustomAttribute 
+    {
+        public string Name { get; set; }
+        public string DataType { get; set; }
+        public string Value { get; set; }
+    
+    }
+    
+}

@@ -1,0 +1,20 @@
+using System.Xml.Serialization;
+using Jalravan.Sdk;
+using Jalravan.Sdk.Api;
+using Jalravan.Sdk.Api.Common;
+
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalMaster
+{
+    public class LegacyExchangeMapping 
+    {
+        public string Outcome { get; set; }
+        public string Message { get; set; }
+        public string Identity { get; set; }
+        public double? Delay { get; set; }
+        public string MIC { get; set; }
+        public string LegacyValues { get; set; }
+    
+    }
+    
+}

@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using Jalravan.Sdk;
+using Jalravan.Sdk.Api;
+using Jalravan.Sdk.Api.Common;
+
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalMaster
+{
+    public class PossibleValues 
+    {
+        public string Outcome { get; set; }
+        public string Message { get; set; }
+        public string Identity { get; set; }
+        public double? Delay { get; set; }
+        public string DataProvider { get; set; }
+        public string PossibleValuesOf { get; set; }
+        public PossibleValue[] Values { get; set; }
+    
+    }
+    
+}

@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+using Jalravan.Sdk;
+using Jalravan.Sdk.Api;
+using Jalravan.Sdk.Api.Common;
+
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalNews
+{
+    public class MarketNewsItem 
+    {
+        public string Outcome { get; set; }
+        public string Message { get; set; }
+        public string Identity { get; set; }
+        public double? Delay { get; set; }
+        public string Headline { get; set; }
+        public string Time { get; set; }
+        public string Source { get; set; }
+        public string Url { get; set; }
+        public string Summary { get; set; }
+        public TagGroup[] Tags { get; set; }
+    
+    }
+    
+}

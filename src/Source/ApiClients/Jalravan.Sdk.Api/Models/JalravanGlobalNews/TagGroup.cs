@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using Jalravan.Sdk;
+using Jalravan.Sdk.Api;
+using Jalravan.Sdk.Api.Common;
+
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalNews
+{
+    public class TagGroup 
+    {
+        public string TagType { get; set; }
+        public string[] TagValues { get; set; }
+    
+    }
+    
+}

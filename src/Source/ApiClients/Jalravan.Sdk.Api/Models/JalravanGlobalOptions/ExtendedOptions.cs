@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using Jalravan.Sdk;
+using Jalravan.Sdk.Api;
+using Jalravan.Sdk.Api.Common;
+
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalOptions
+{
+    public class ExtendedOptions 
+    {
+        public string Outcome { get; set; }
+        public string Message { get; set; }
+        public string Identity { get; set; }
+        public double? Delay { get; set; }
+        public QuickQuote Quote { get; set; }
+        public ExtendedExpiration[] Expirations { get; set; }
+        public Security Security { get; set; }
+    
+    }
+    
+}

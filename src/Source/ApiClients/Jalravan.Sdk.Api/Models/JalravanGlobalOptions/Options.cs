@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using Jalravan.Sdk;
+using Jalravan.Sdk.Api;
+using Jalravan.Sdk.Api.Common;
+
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalOptions
+{
+    public class Options 
+    {
+        public string Outcome { get; set; }
+        public string Message { get; set; }
+        public string Identity { get; set; }
+        public double? Delay { get; set; }
+        public QuickQuote Quote { get; set; }
+        public Expiration[] Expirations { get; set; }
+        public Security Security { get; set; }
+    
+    }
+    
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Concurrent;
+
+using Jalravan;
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalOptions
+{
+    public class ExtendedExpiration
+    {
+        /// <summary>
+        /// Success if the data was found, Error if an error occurred, or 
+        /// RequestError if a data entry error took place.
+        /// </summary>
+        public string Outcome { get; set; }
+        /// <summary>
+        /// Descriptive message of the response
+        /// </summary>
+        public string Message { get; set; }
+        /// <summary>
+        /// Identifier for the API invocation
+        /// </summary>
+        public string Identity { get; set; }
+        public Nullable<double> Delay { get; set; }
+        /// <summary>
+        /// Date of the option expiration
+        /// </summary>
+        public string ExpirationDate { get; set; }
+        /// <summary>
+        /// Expiration month
+        /// </summary>
+        public Nullable<int> Month { get; set; }
+        /// <summary>
+        /// Expiration year
+        /// </summary>
+        public Nullable<int> Year { get; set; }
+        public ExtendedOption[] Calls { get; set; }
+        public ExtendedOption[] Puts { get; set; }
+    }
+}

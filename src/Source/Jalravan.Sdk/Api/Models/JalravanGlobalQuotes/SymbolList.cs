@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Concurrent;
+
+using Jalravan;
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalQuotes
+{
+    public class SymbolList
+    {
+        public string Outcome { get; set; }
+        public string Message { get; set; }
+        public string Identity { get; set; }
+        public Nullable<double> Delay { get; set; }
+        public ExchangeDescription Exchange { get; set; }
+        public SecurityDescription[] SecurityDescriptions { get; set; }
+    }
+}

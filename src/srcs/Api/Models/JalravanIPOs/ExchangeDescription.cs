@@ -1,0 +1,11 @@
+using System;
+#pragma warning disable 1591
+
+namespace Jalravan.Sdk.Api.Models.JalravanIPOs
+{
+	public class ExchangeDescription
+	{
+		public String MarketIdentificationCode { get; set; }
+		public String Market { get; set; }
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+#pragma warning disable 1591
+
+namespace Jalravan.Sdk.Api.Models.JalravanIPOs
+{
+	public class IPODetails
+	{
+		public String Outcome { get; set; }
+		public String Message { get; set; }
+		public String Identity { get; set; }
+		public Double? Delay { get; set; }
+		public IPODescription IPODescription { get; set; }
+		public IPOUnderwriter[] IPOUnderwriters { get; set; }
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+#pragma warning disable 1591
+
+namespace Jalravan.Sdk.Api.Models.JalravanNASDAQLastSale
+{
+	public class GlobalBars
+	{
+		public String Outcome { get; set; }
+		public String Message { get; set; }
+		public String Identity { get; set; }
+		public Double? Delay { get; set; }
+		public Security Security { get; set; }
+		public Bar[] Bars { get; set; }
+	}
+}
