@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 
 using Jalravan.Sdk.Exceptions;
 using Jalravan.Sdk.Api.Models.JalravanFactSetFundamentals;
-using Jalravan.Sdk.Utilities;
 
 namespace Jalravan.Sdk.Api
 {

@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 using System.Web;
 using Jalravan.Sdk.Exceptions;
 
-namespace Jalravan.Sdk.Api
+namespace Jalravan.Sdk
 {
     /// <summary>
     /// Handles HTTP requests to the server.

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using System.Web;
-using Jalravan.Sdk.Common;
 using Jalravan.Sdk.Exceptions;
 using Jalravan.Sdk.Api.Models;
 

@@ -8,7 +8,6 @@ using Jalravan.Sdk.Api;
 using Jalravan.Sdk.Api.Models;
 using Jalravan.Sdk.Api.Models.JalravanEdgar;
 using Jalravan.Sdk.Exceptions;
-using Jalravan.Sdk.Base;
 
 /**
  * Edgar

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 using Jalravan.Sdk.Exceptions;
-using Jalravan.Sdk.Validation;
 
 namespace Jalravan.Sdk.Api
 {

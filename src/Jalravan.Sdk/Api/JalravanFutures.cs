@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Jalravan.Sdk.Api.Models;
 using Jalravan.Sdk.Api.Models.JalravanFutures;
-using Jalravan.Sdk.Configuration;
 using Jalravan.Sdk.Exceptions;
 
 namespace Jalravan.Sdk.Api

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Jalravan.Sdk.Exceptions;
-using Jalravan.Sdk.Http;
 using System.Threading.Tasks;
 
 namespace Jalravan.Sdk.Api

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Jalravan.Sdk.Api.Models.JalravanGlobalRealTimeOptions;
 using Jalravan.Sdk.Exceptions;
-using Jalravan.Sdk.Utility;
 
 namespace Jalravan.Sdk.Api
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Jalravan.Sdk.Exceptions;
 using Jalravan.Sdk.Api.Models.JalravanBondMaster;
-using Jalravan.Sdk.Utils;
 
 
 namespace Jalravan.Sdk.Api 

@@ -3,7 +3,6 @@ namespace Jalravan.Sdk.Api
   using System;
   using System.Collections.Generic;
   using System.Threading.Tasks;
-  using Configuration;
   using Models.JalravanGlobalIndices;
   using Exceptions;
   

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using Jalravan.Sdk;
 using Jalravan.Sdk.Api;
-using Jalravan.Sdk.Api.Common;
 
 
 namespace Jalravan.Sdk.Api.Models.JalravanGlobalMaster

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Jalravan.Sdk;
 using Jalravan.Sdk.Api;
-using Jalravan.Sdk.Api.Common;
 
 
 namespace Jalravan.Sdk.Api.Models.JalravanGlobalMetals
