@@ -1,0 +1,42 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalMaster {
+    /// <summary>
+    /// The exchanges of the master, by ISO 10383 market identifier code.
+    /// </summary>
+    public enum Exchanges {
+        XNAS,
+        XNYS,
+        XASE,
+        ARCX,
+        BATS,
+        XTSE,
+        XTSX,
+        XMEX,
+        BVMF,
+        XLON,
+        XETR,
+        XFRA,
+        XPAR,
+        XAMS,
+        XBRU,
+        XLIS,
+        XMIL,
+        XMAD,
+        XSWX,
+        XSTO,
+        XCSE,
+        XHEL,
+        XOSL,
+        XWBO,
+        XJSE,
+        XTKS,
+        XHKG,
+        XSHG,
+        XSHE,
+        XKRX,
+        XSES,
+        XBOM,
+        XNSE,
+        XASX,
+        XNZE,
+    }
+}
