@@ -1,0 +1,55 @@
+namespace Jalravan.Sdk.Api.Models.JalravanInsider
+{
+	public class Security
+	{
+		/// <summary>
+		/// SEC Central Index Key (CIK) of the security requested.
+		/// </summary>
+		public string CIK { get; set; }
+
+		/// <summary>
+		/// CUSIP of the security requested.
+		/// </summary>
+		public string CUSIP { get; set; }
+
+		/// <summary>
+		/// Symbol of the security requested.
+		/// </summary>
+		public string Symbol { get; set; }
+
+		/// <summary>
+		/// ISIN of the security requested.
+		/// </summary>
+		public string ISIN { get; set; }
+
+		/// <summary>
+		/// SIX/SWX Telekurs Valoren identifier, if applicable.
+		/// </summary>
+		public string Valoren { get; set; }
+
+		/// <summary>
+		/// Name of the security.
+		/// </summary>
+		public string Name { get; set; }
+
+		/// <summary>
+		/// Market where the security is listed.
+		/// </summary>
+		public string Market { get; set; }
+
+		/// <summary>
+		/// Code representing the market of the security as defined in ISO-10383.
+		/// </summary>
+		public string MarketIdentificationCode { get; set; }
+
+		/// <summary>
+		/// Most liquid exchange where the security is traded.
+		/// </summary>
+		public string MostLiquidExchange { get; set; }
+
+		/// <summary>
+		/// Economic sector of the security.
+		/// </summary>
+		public string CategoryOrIndustry { get; set; }
+	}
+}
