@@ -1,0 +1,8 @@
+namespace Jalravan.Sdk.Api.Models.JalravanEstimates
+{
+  public enum EstimatesResearchReportTypes
+  {
+    ConsensusEstimates,
+    BrokerEstimates
+  }
+}

@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanAnalysts
+{
+    public enum AnalystsResearchReportTypes
+    {
+        AnalystRecommendations,
+        CurrentSalesConsensus,
+        SummaryCurrentStatistics
+    }
+}
