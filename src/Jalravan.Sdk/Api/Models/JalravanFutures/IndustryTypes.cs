@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanFutures {
+    public enum IndustryTypes {
+        Agriculture,
+        Energy,
+        Metals,
+    }
+}

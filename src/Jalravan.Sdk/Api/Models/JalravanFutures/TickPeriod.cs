@@ -1,0 +1,6 @@
+namespace Jalravan.Sdk.Api.Models.JalravanFutures {
+    public enum TickPeriod {
+        Seconds,
+        Milliseconds,
+    }
+}

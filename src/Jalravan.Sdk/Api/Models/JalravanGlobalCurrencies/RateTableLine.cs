@@ -1,0 +1,30 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalCurrencies
+{
+    public class RateTableLine
+    {
+        /// <summary>
+        /// Success if the data was found, Error if an error occurred, or 
+        /// RequestError if a data entry error took place.
+        /// </summary>
+        public string Outcome { get; set; }
+        /// <summary>
+        /// Descriptive message of the response
+        /// </summary>
+        public string Message { get; set; }
+        /// <summary>
+        /// Identifier for the API invocation
+        /// </summary>
+        public string Identity { get; set; }
+        public Nullable<double> Delay { get; set; }
+        /// <summary>
+        /// The currency of the line
+        /// </summary>
+        public string RateType { get; set; }
+        /// <summary>
+        /// One cell per currency of the set
+        /// </summary>
+        public RateTableCell[] RateTableCells { get; set; }
+    }
+}
