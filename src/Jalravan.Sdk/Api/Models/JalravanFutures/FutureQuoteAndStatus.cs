@@ -19,9 +19,10 @@ namespace Jalravan.Sdk.Api.Models.JalravanFutures
         public string Identity { get; set; }
         public Nullable<double> Delay { get; set; }
         /// <summary>
-        /// Status of the quote
+        /// Status of the quote: Success, NoData, NotCoveredInVersion, QueryOnError, SystemError,
+        /// WebServiceError or WebServiceCallTimeout
         /// </summary>
-        public QuoteStatus Status { get; set; }
+        public string Status { get; set; }
         /// <summary>
         /// The quote, if one is returned
         /// </summary>
