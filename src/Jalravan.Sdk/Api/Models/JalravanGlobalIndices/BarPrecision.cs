@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalIndices {
+    public enum BarPrecision {
+        Day,
+        Minutes,
+        Seconds,
+    }
+}

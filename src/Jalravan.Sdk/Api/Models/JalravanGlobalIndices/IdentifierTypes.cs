@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalIndices {
+    public enum IdentifierTypes {
+        Symbol,
+        Name,
+        ISIN,
+        Cusip,
+        Sedol,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalIndicesHistorical {
+    public enum PeriodTypes {
+        Day,
+        Week,
+        Month,
+        Quarter,
+        Year,
+    }
+}

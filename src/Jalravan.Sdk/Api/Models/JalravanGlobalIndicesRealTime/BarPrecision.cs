@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalIndicesRealTime {
+    public enum BarPrecision {
+        Day,
+        Minutes,
+        Seconds,
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalIndicesRealTime
+{
+    public class IndexBars
+    {
+        /// <summary>
+        /// Success if the data was found, Error if an error occurred, or 
+        /// RequestError if a data entry error took place.
+        /// </summary>
+        public string Outcome { get; set; }
+        /// <summary>
+        /// Descriptive message of the response
+        /// </summary>
+        public string Message { get; set; }
+        /// <summary>
+        /// Identifier for the API invocation
+        /// </summary>
+        public string Identity { get; set; }
+        public Nullable<double> Delay { get; set; }
+        /// <summary>
+        /// Description of the requested index
+        /// </summary>
+        public IndexDescription IndexDescription { get; set; }
+        public Bar[] Bars { get; set; }
+    }
+}
