@@ -1,0 +1,6 @@
+namespace Jalravan.Sdk.Api.Models.JalravanBATSRealTime {
+    public enum IdentifierTypes {
+        Symbol,
+        CUSIP,
+    }
+}

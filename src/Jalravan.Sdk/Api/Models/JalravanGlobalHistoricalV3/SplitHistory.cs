@@ -1,0 +1,17 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalHistoricalV3
+{
+    public class SplitHistory
+    {
+        public string Outcome { get; set; }
+
+        public string Message { get; set; }
+
+        public string Identity { get; set; }
+
+        public double? Delay { get; set; }
+
+        public Security Security { get; set; }
+
+        public Split[] Splits { get; set; }
+    }
+}
