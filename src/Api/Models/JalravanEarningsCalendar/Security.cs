@@ -1,0 +1,16 @@
+namespace Jalravan.Sdk.Api.Models.JalravanEarningsCalendar
+{
+  public class Security
+  {
+    public string CIK { get; set; }
+    public string CUSIP { get; set; }
+    public string Symbol { get; set; }
+    public string ISIN { get; set; }
+    public string Valoren { get; set; }
+    public string Name { get; set; }
+    public string Market { get; set; }
+    public string MarketIdentificationCode { get; set; }
+    public string MostLiquidExchange { get; set; }
+    public string CategoryOrIndustry { get; set; }
+  }
+}

@@ -1,0 +1,10 @@
+namespace Jalravan.Sdk.Api.Models.JalravanEdgar {
+    public enum DayTypes {
+        Today,
+        OneDayAgo,
+        TwoDaysAgo,
+        ThreeDaysAgo,
+        FourDaysAgo,
+        FiveDaysAgo,
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalravan.Sdk.Api.Models.JalravanEdgar {
+    public enum OutputTypes {
+        Atom,
+        XML,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalravan.Sdk.Api.Models.JalravanEdgar {
+    public enum OwnershipFormTypes {
+        Include,
+        Exclude,
+        Only,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Jalravan.Sdk.Api.Models.JalravanEdgar {
+    public enum PredefinedQueryTypes {
+        AnnualQuarterlyAndCurrentReports,
+        Section16Reports,
+        BeneficialOwnershipReports,
+        RegistrationStatements,
+        ProxyMaterials,
+        TenderOffers,
+    }
+}
