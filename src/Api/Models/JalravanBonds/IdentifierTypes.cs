@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanBonds
+{
+  public enum IdentifierTypes
+  {
+    IssuerMask,
+    Cusip,
+    UnderwriterSymbol,
+  }
+}

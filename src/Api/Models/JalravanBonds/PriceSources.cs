@@ -1,0 +1,8 @@
+namespace Jalravan.Sdk.Api.Models.JalravanBonds
+{
+  public enum PriceSources
+  {
+    TRACE,
+    MuniExchange,
+  }
+}

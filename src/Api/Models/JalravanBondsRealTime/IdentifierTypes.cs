@@ -1,0 +1,11 @@
+namespace Jalravan.Sdk.Api.Models.JalravanBondsRealTime
+{
+  public enum IdentifierTypes
+  {
+    Issue,
+    Cusip,
+    OriginalStitchNumber,
+    IssuerMask,
+    UnderwriterSymbol,
+  }
+}

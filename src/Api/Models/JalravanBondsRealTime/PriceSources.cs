@@ -1,0 +1,8 @@
+namespace Jalravan.Sdk.Api.Models.JalravanBondsRealTime
+{
+  public enum PriceSources
+  {
+    TRACE,
+    MuniExchange,
+  }
+}

@@ -1,0 +1,8 @@
+namespace Jalravan.Sdk.Api.Models.JalravanBondMaster
+{
+    public enum IdentifierTypes
+    {
+        Symbol,
+        CUSIP,
+    }
+}

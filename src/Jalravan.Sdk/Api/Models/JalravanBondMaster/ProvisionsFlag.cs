@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanBondMaster
+{
+    public enum ProvisionsFlag
+    {
+        True,
+        False,
+        Both,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalBondMaster
+{
+    public enum IdentifierTypes
+    {
+        Symbol,
+        ISIN,
+    }
+}

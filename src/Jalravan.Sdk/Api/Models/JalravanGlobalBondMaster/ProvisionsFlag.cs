@@ -1,0 +1,9 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalBondMaster
+{
+    public enum ProvisionsFlag
+    {
+        True,
+        False,
+        Both,
+    }
+}
