@@ -1,0 +1,34 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalHolidays
+{
+    public class FinancialCenter
+    {
+        /// <summary>
+        /// Success if the data was found, Error if an error occurred, or 
+        /// RequestError if a data entry error took place.
+        /// </summary>
+        public string Outcome { get; set; }
+        /// <summary>
+        /// Descriptive message of the response
+        /// </summary>
+        public string Message { get; set; }
+        /// <summary>
+        /// Identifier for the API invocation
+        /// </summary>
+        public string Identity { get; set; }
+        public Nullable<double> Delay { get; set; }
+        /// <summary>
+        /// Code of the financial center
+        /// </summary>
+        public string Code { get; set; }
+        /// <summary>
+        /// Name of the financial center
+        /// </summary>
+        public string Name { get; set; }
+        /// <summary>
+        /// Country of the financial center
+        /// </summary>
+        public string Country { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalHolidays {
+    public enum LocationTypes {
+        Currency,
+        Exchange,
+        FinancialCenter,
+        ExchangeSettlement,
+    }
+}

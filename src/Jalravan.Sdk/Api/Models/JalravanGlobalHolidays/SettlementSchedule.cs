@@ -1,0 +1,34 @@
+using System;
+
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalHolidays
+{
+    public class SettlementSchedule
+    {
+        /// <summary>
+        /// Success if the data was found, Error if an error occurred, or 
+        /// RequestError if a data entry error took place.
+        /// </summary>
+        public string Outcome { get; set; }
+        /// <summary>
+        /// Descriptive message of the response
+        /// </summary>
+        public string Message { get; set; }
+        /// <summary>
+        /// Identifier for the API invocation
+        /// </summary>
+        public string Identity { get; set; }
+        public Nullable<double> Delay { get; set; }
+        /// <summary>
+        /// Market identification code of the exchange
+        /// </summary>
+        public string Exchange { get; set; }
+        /// <summary>
+        /// Trade date asked for
+        /// </summary>
+        public string TradeDate { get; set; }
+        /// <summary>
+        /// Settlement date paired with the trade date
+        /// </summary>
+        public string SettlementDate { get; set; }
+    }
+}

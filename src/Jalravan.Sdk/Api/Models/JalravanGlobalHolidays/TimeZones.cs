@@ -1,0 +1,6 @@
+namespace Jalravan.Sdk.Api.Models.JalravanGlobalHolidays {
+    public enum TimeZones {
+        Exchange,
+        UTC,
+    }
+}
