@@ -323,10 +323,10 @@ namespace Jalravan.Sdk.Api
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
                                 	{ "FundamentalTypes", fundamentalTypes.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
                 return Client.Instance.GetData<CompanyFundamentals[]>(url, parameters, useHttps);
@@ -368,10 +368,10 @@ namespace Jalravan.Sdk.Api
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
                                 	{ "FundamentalTypes", fundamentalTypes.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
 				return await Client.Instance.GetDataAsync<CompanyFundamentals[]>(url, parameters, useHttps);
@@ -407,7 +407,7 @@ namespace Jalravan.Sdk.Api
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
                                 	{ "FundamentalTypes", fundamentalTypes.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
                 return Client.Instance.GetData<CompanyFundamentals[]>(url, parameters, useHttps);
@@ -443,7 +443,7 @@ namespace Jalravan.Sdk.Api
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
                                 	{ "FundamentalTypes", fundamentalTypes.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
 				return await Client.Instance.GetDataAsync<CompanyFundamentals[]>(url, parameters, useHttps);
@@ -491,7 +491,7 @@ namespace Jalravan.Sdk.Api
                                 	{ "EndDate", endDate.ToString() },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
                 return Client.Instance.GetData<CompanyFundamentals[]>(url, parameters, useHttps);
@@ -539,7 +539,7 @@ namespace Jalravan.Sdk.Api
                                 	{ "EndDate", endDate.ToString() },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
 				return await Client.Instance.GetDataAsync<CompanyFundamentals[]>(url, parameters, useHttps);
@@ -587,7 +587,7 @@ namespace Jalravan.Sdk.Api
                                 	{ "EndDate", endDate.ToString() },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
                 return Client.Instance.GetData<CompanyFundamentals[]>(url, parameters, useHttps);
@@ -635,7 +635,7 @@ namespace Jalravan.Sdk.Api
                                 	{ "EndDate", endDate.ToString() },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
 				return await Client.Instance.GetDataAsync<CompanyFundamentals[]>(url, parameters, useHttps);
@@ -675,7 +675,7 @@ namespace Jalravan.Sdk.Api
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
                                 	{ "StatementTypes", statementTypes.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
                                  };
@@ -717,7 +717,7 @@ namespace Jalravan.Sdk.Api
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
                                 	{ "StatementTypes", statementTypes.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
                                  };
@@ -758,10 +758,10 @@ namespace Jalravan.Sdk.Api
                                 	{ "_token", ApiToken },
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
                 return Client.Instance.GetData<CompanyBalanceSheet[]>(url, parameters, useHttps);
@@ -800,10 +800,10 @@ namespace Jalravan.Sdk.Api
                                 	{ "_token", ApiToken },
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
 				return await Client.Instance.GetDataAsync<CompanyBalanceSheet[]>(url, parameters, useHttps);
@@ -842,10 +842,10 @@ namespace Jalravan.Sdk.Api
                                 	{ "_token", ApiToken },
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
                 return Client.Instance.GetData<CompanyCashFlowStatement[]>(url, parameters, useHttps);
@@ -884,10 +884,10 @@ namespace Jalravan.Sdk.Api
                                 	{ "_token", ApiToken },
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
 				return await Client.Instance.GetDataAsync<CompanyCashFlowStatement[]>(url, parameters, useHttps);
@@ -926,10 +926,10 @@ namespace Jalravan.Sdk.Api
                                 	{ "_token", ApiToken },
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
                 return Client.Instance.GetData<CompanyIncomeStatement[]>(url, parameters, useHttps);
@@ -968,10 +968,10 @@ namespace Jalravan.Sdk.Api
                                 	{ "_token", ApiToken },
                                 	{ "Identifiers", identifiers.ToString() },
                                 	{ "IdentifierType", identifierType.ToString() },
-                                	{ "AsOfDate", asOfDate.ToString() },
+                                	{ "AsOfDate", asOfDate ?? string.Empty },
                                 	{ "ReportType", reportType.ToString() },
                                 	{ "ExcludeRestated", excludeRestated.ToString() },
-                                	{ "UpdatedSince", updatedSince.ToString() },
+                                	{ "UpdatedSince", updatedSince ?? string.Empty },
                                  };
                 // Make the call and map the data
 				return await Client.Instance.GetDataAsync<CompanyIncomeStatement[]>(url, parameters, useHttps);
