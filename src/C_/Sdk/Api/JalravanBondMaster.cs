@@ -167,10 +167,10 @@ namespace Jalravan.Sdk.Api
 	        		new Dictionary<string, string>{ 
 	        		      {"_token",ApiToken}
 	        		      ,{"Name",name.ToString()}
-	        		      ,{"StartMaturityDate",startMaturityDate.ToString()}
-	        		      ,{"EndMaturityDate",endMaturityDate.ToString()}
-	        		      ,{"StartCouponRate",startCouponRate.ToString()}
-	        		      ,{"EndCouponRate",endCouponRate.ToString()}
+	        		      ,{"StartMaturityDate",startMaturityDate ?? string.Empty}
+	        		      ,{"EndMaturityDate",endMaturityDate ?? string.Empty}
+	        		      ,{"StartCouponRate",startCouponRate ?? string.Empty}
+	        		      ,{"EndCouponRate",endCouponRate ?? string.Empty}
 	        		      ,{"IncludeNonactive",includeNonactive.ToString()}
 	           		};
 
@@ -197,10 +197,10 @@ namespace Jalravan.Sdk.Api
 	        		new Dictionary<string, string>{ 
 	        		      {"_token",ApiToken}
 	        		      ,{"Name",name.ToString()}
-	        		      ,{"StartMaturityDate",startMaturityDate.ToString()}
-	        		      ,{"EndMaturityDate",endMaturityDate.ToString()}
-	        		      ,{"StartCouponRate",startCouponRate.ToString()}
-	        		      ,{"EndCouponRate",endCouponRate.ToString()}
+	        		      ,{"StartMaturityDate",startMaturityDate ?? string.Empty}
+	        		      ,{"EndMaturityDate",endMaturityDate ?? string.Empty}
+	        		      ,{"StartCouponRate",startCouponRate ?? string.Empty}
+	        		      ,{"EndCouponRate",endCouponRate ?? string.Empty}
 	        		      ,{"IncludeNonactive",includeNonactive.ToString()}
 	           		};
 
@@ -227,10 +227,10 @@ namespace Jalravan.Sdk.Api
 	        		new Dictionary<string, string>{ 
 	        		      {"_token",ApiToken}
 	        		      ,{"IssuerName",issuerName.ToString()}
-	        		      ,{"StartMaturityDate",startMaturityDate.ToString()}
-	        		      ,{"EndMaturityDate",endMaturityDate.ToString()}
-	        		      ,{"StartCouponRate",startCouponRate.ToString()}
-	        		      ,{"EndCouponRate",endCouponRate.ToString()}
+	        		      ,{"StartMaturityDate",startMaturityDate ?? string.Empty}
+	        		      ,{"EndMaturityDate",endMaturityDate ?? string.Empty}
+	        		      ,{"StartCouponRate",startCouponRate ?? string.Empty}
+	        		      ,{"EndCouponRate",endCouponRate ?? string.Empty}
 	        		      ,{"IncludeNonactive",includeNonactive.ToString()}
 	           		};
 
@@ -257,10 +257,10 @@ namespace Jalravan.Sdk.Api
 	        		new Dictionary<string, string>{ 
 	        		      {"_token",ApiToken}
 	        		      ,{"IssuerName",issuerName.ToString()}
-	        		      ,{"StartMaturityDate",startMaturityDate.ToString()}
-	        		      ,{"EndMaturityDate",endMaturityDate.ToString()}
-	        		      ,{"StartCouponRate",startCouponRate.ToString()}
-	        		      ,{"EndCouponRate",endCouponRate.ToString()}
+	        		      ,{"StartMaturityDate",startMaturityDate ?? string.Empty}
+	        		      ,{"EndMaturityDate",endMaturityDate ?? string.Empty}
+	        		      ,{"StartCouponRate",startCouponRate ?? string.Empty}
+	        		      ,{"EndCouponRate",endCouponRate ?? string.Empty}
 	        		      ,{"IncludeNonactive",includeNonactive.ToString()}
 	           		};
 
@@ -422,10 +422,10 @@ namespace Jalravan.Sdk.Api
 	        		new Dictionary<string, string>{ 
 	        		      {"_token",ApiToken}
 	        		      ,{"Issuer",issuer.ToString()}
-	        		      ,{"StartMaturityDate",startMaturityDate.ToString()}
-	        		      ,{"EndMaturityDate",endMaturityDate.ToString()}
-	        		      ,{"StartCouponRate",startCouponRate.ToString()}
-	        		      ,{"EndCouponRate",endCouponRate.ToString()}
+	        		      ,{"StartMaturityDate",startMaturityDate ?? string.Empty}
+	        		      ,{"EndMaturityDate",endMaturityDate ?? string.Empty}
+	        		      ,{"StartCouponRate",startCouponRate ?? string.Empty}
+	        		      ,{"EndCouponRate",endCouponRate ?? string.Empty}
 	        		      ,{"Callable",callable.ToString()}
 	        		      ,{"Convertible",convertible.ToString()}
 	        		      ,{"IncludeNonactive",includeNonactive.ToString()}
@@ -458,10 +458,10 @@ namespace Jalravan.Sdk.Api
 	        		new Dictionary<string, string>{ 
 	        		      {"_token",ApiToken}
 	        		      ,{"Issuer",issuer.ToString()}
-	        		      ,{"StartMaturityDate",startMaturityDate.ToString()}
-	        		      ,{"EndMaturityDate",endMaturityDate.ToString()}
-	        		      ,{"StartCouponRate",startCouponRate.ToString()}
-	        		      ,{"EndCouponRate",endCouponRate.ToString()}
+	        		      ,{"StartMaturityDate",startMaturityDate ?? string.Empty}
+	        		      ,{"EndMaturityDate",endMaturityDate ?? string.Empty}
+	        		      ,{"StartCouponRate",startCouponRate ?? string.Empty}
+	        		      ,{"EndCouponRate",endCouponRate ?? string.Empty}
 	        		      ,{"Callable",callable.ToString()}
 	        		      ,{"Convertible",convertible.ToString()}
 	        		      ,{"IncludeNonactive",includeNonactive.ToString()}
