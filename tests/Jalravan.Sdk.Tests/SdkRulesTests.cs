@@ -1,5 +1,8 @@
 using System;
+using System.Net;
+using System.Net.Http;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using Jalravan.Sdk.Api;
 using Jalravan.Sdk.Api.Models.JalravanGlobalQuotes;
@@ -34,6 +37,14 @@ namespace Jalravan.Sdk.Tests
         }
 
         [Fact]
+        public async Task ErrorStatusRaisesJalravanApiExceptionEvenWithAJsonBody()
+        {
+            var client = new Client(new Refusing());
+
+            await Assert.ThrowsAsync<JalravanApiException>(() => client.GetDataAsync<GlobalQuote>(UnknownOperation, null, false));
+        }
+
+        [Fact]
         public void ValueNeedingEscapeReachesTheServerIntact()
         {
             GlobalQuote quote = new JalravanGlobalQuotes().GetGlobalDelayedQuote("BF/B & C+D%", IdentifierTypes.Symbol, useHttps: false);
@@ -59,6 +70,17 @@ namespace Jalravan.Sdk.Tests
             finally
             {
                 configToken.SetValue(null, fromFile);
+            }
+        }
+
+        /// <summary>
+        /// Answers every request as a server that refuses it: status 401, with a body that still parses as a result.
+        /// </summary>
+        private sealed class Refusing : HttpMessageHandler
+        {
+            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+            {
+                return Task.FromResult(new HttpResponseMessage(HttpStatusCode.Unauthorized) { Content = new StringContent("{\"Outcome\":\"Success\"}") });
             }
         }
     }

@@ -203,6 +203,7 @@ namespace Jalravan.Sdk
                 endpointUrl = CreateUrlWithQuerystring(endpointUrl, queryParams, useHttps);
                 using (HttpResponseMessage response = await httpClient.GetAsync(endpointUrl).ConfigureAwait(false))
                 {
+                    response.EnsureSuccessStatusCode();
                     return await response.Content.ReadAsStringAsync().ContinueWith(json => 
                     { 
                         return Deserialize<T>(json.Result); 
