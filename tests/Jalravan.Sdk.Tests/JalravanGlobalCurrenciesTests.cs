@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Threading.Tasks;
 using Jalravan.Sdk.Api;
 using Jalravan.Sdk.Api.Models.JalravanGlobalCurrencies;
@@ -22,6 +23,24 @@ namespace Jalravan.Sdk.Tests
             Assert.Equal("Success", currencies.Outcome);
             Assert.Equal(new[] { "EURUSD", "GBPUSD", "USDJPY" }, System.Array.ConvertAll(currencies.CurrencyList, c => c.Symbol));
             Assert.Equal("British Pound / US Dollar", currencies.CurrencyList[1].Name);
+        }
+
+        [Fact]
+        public void AmountIsSentWithAPointWhateverTheCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                RateConversion conversion = new JalravanGlobalCurrencies().ConvertRealTimeValue("EUR", "USD", 1.5, useHttps: false);
+
+                Assert.Equal("Success", conversion.Outcome);
+                Assert.Equal(1.746225, conversion.ConvertedValue);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading.Tasks;
 using Jalravan.Sdk.Api.Models.JalravanGlobalCurrencies;
 using Jalravan.Sdk.Exceptions;
@@ -268,7 +269,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken },
                     { "From", from.ToString() },
                     { "To", to.ToString() },
-                    { "Amount", amount.ToString() }
+                    { "Amount", amount.ToString(CultureInfo.InvariantCulture) }
                 };
 
                 return Client.Instance.GetData<RateConversion>(EndpointUrl + "/ConvertRealTimeValue", parameters, useHttps);
@@ -288,7 +289,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken },
                     { "From", from.ToString() },
                     { "To", to.ToString() },
-                    { "Amount", amount.ToString() }
+                    { "Amount", amount.ToString(CultureInfo.InvariantCulture) }
                 };
 
                 return await Client.Instance.GetDataAsync<RateConversion>(EndpointUrl + "/ConvertRealTimeValue", parameters, useHttps);
@@ -308,7 +309,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken },
                     { "From", from.ToString() },
                     { "To", to.ToString() },
-                    { "Amount", amount.ToString() },
+                    { "Amount", amount.ToString(CultureInfo.InvariantCulture) },
                     { "AsOfDate", asOfDate.ToString() },
                     { "FixingTime", fixingTime.ToString() }
                 };
@@ -330,7 +331,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken },
                     { "From", from.ToString() },
                     { "To", to.ToString() },
-                    { "Amount", amount.ToString() },
+                    { "Amount", amount.ToString(CultureInfo.InvariantCulture) },
                     { "AsOfDate", asOfDate.ToString() },
                     { "FixingTime", fixingTime.ToString() }
                 };
