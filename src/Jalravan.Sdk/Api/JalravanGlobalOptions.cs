@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -157,7 +158,7 @@ namespace Jalravan.Sdk.Api
             {
                 var _params = new Dictionary<string, string>
                 {
-                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString() } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
+                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture) } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
 
                 return Client.Instance.GetData<OptionSymbol>(EndpointUrl + "/GetEquityOptionSymbol", _params, useHttps);
             }
@@ -173,7 +174,7 @@ namespace Jalravan.Sdk.Api
             {
                 var _params = new Dictionary<string, string>
                 {
-                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString() } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
+                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture) } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
 
                return await Client.Instance.GetDataAsync<OptionSymbol>(EndpointUrl + "/GetEquityOptionSymbol", _params, useHttps);
             }
@@ -189,7 +190,7 @@ namespace Jalravan.Sdk.Api
             {
                 var _params = new Dictionary<string, string>
                 {
-                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString() } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
+                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture) } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
 
                 return Client.Instance.GetData<Option>(EndpointUrl + "/GetEquityOption", _params, useHttps);
             }
@@ -205,7 +206,7 @@ namespace Jalravan.Sdk.Api
             {
                 var _params = new Dictionary<string, string>
                 {
-                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString() } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
+                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture) } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
 
                return await Client.Instance.GetDataAsync<Option>(EndpointUrl + "/GetEquityOption", _params, useHttps);
             }
@@ -221,7 +222,7 @@ namespace Jalravan.Sdk.Api
             {
                 var _params = new Dictionary<string, string>
                 {
-                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString() } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
+                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture) } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
 
                 return Client.Instance.GetData<ExtendedOption>(EndpointUrl + "/GetExtendedEquityOption", _params, useHttps);
             }
@@ -237,7 +238,7 @@ namespace Jalravan.Sdk.Api
             {
                 var _params = new Dictionary<string, string>
                 {
-                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString() } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
+                    {"_token", ApiToken } , {"Identifier", identifier.ToString() } , {"IdentifierType", identifierType.ToString() } , {"Type", type.ToString() } , {"Month", month.ToString() } , {"Year", year.ToString() } , {"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture) } , {"SymbologyType", symbologyType.ToString() } , {"OptionExchange", optionExchange.ToString() } };
 
                return await Client.Instance.GetDataAsync<ExtendedOption>(EndpointUrl + "/GetExtendedEquityOption", _params, useHttps);
             }
@@ -381,7 +382,7 @@ namespace Jalravan.Sdk.Api
             {
                 var _params = new Dictionary<string, string>
                 {
-                    {"_token", ApiToken } , {"Type", type.ToString() } , {"StockPrice", stockPrice.ToString() } , {"StrikePrice", strikePrice.ToString() } , {"YearsToMaturity", yearsToMaturity.ToString() } , {"RiskFreeRate", riskFreeRate.ToString() } , {"Volatility", volatility.ToString() } };
+                    {"_token", ApiToken } , {"Type", type.ToString() } , {"StockPrice", stockPrice.ToString(CultureInfo.InvariantCulture) } , {"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture) } , {"YearsToMaturity", yearsToMaturity.ToString(CultureInfo.InvariantCulture) } , {"RiskFreeRate", riskFreeRate.ToString(CultureInfo.InvariantCulture) } , {"Volatility", volatility.ToString(CultureInfo.InvariantCulture) } };
 
                 return Client.Instance.GetData<NumericResult>(EndpointUrl + "/GetBlackScholesOptionValue", _params, useHttps);
             }
@@ -397,7 +398,7 @@ namespace Jalravan.Sdk.Api
             {
                 var _params = new Dictionary<string, string>
                 {
-                    {"_token", ApiToken } , {"Type", type.ToString() } , {"StockPrice", stockPrice.ToString() } , {"StrikePrice", strikePrice.ToString() } , {"YearsToMaturity", yearsToMaturity.ToString() } , {"RiskFreeRate", riskFreeRate.ToString() } , {"Volatility", volatility.ToString() } };
+                    {"_token", ApiToken } , {"Type", type.ToString() } , {"StockPrice", stockPrice.ToString(CultureInfo.InvariantCulture) } , {"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture) } , {"YearsToMaturity", yearsToMaturity.ToString(CultureInfo.InvariantCulture) } , {"RiskFreeRate", riskFreeRate.ToString(CultureInfo.InvariantCulture) } , {"Volatility", volatility.ToString(CultureInfo.InvariantCulture) } };
 
                return await Client.Instance.GetDataAsync<NumericResult>(EndpointUrl + "/GetBlackScholesOptionValue", _params, useHttps);
             }
