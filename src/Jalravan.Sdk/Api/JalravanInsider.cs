@@ -26,9 +26,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()}
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty}
                         
                 };
 
@@ -49,9 +49,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()}
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty}
                         
                 };
 
@@ -72,9 +72,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()}
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty}
                         
                 };
 
@@ -95,9 +95,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()}
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty}
                         
                 };
 
@@ -118,12 +118,12 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()},
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty},
                     {"IssuerIdentifier", issuerIdentifier.ToString()},
                     {"IssuerIdentifierType", issuerIdentifierType.ToString()},
-                    {"IssuerName", issuerName.ToString()}
+                    {"IssuerName", issuerName ?? string.Empty}
                         
                 };
 
@@ -144,12 +144,12 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()},
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty},
                     {"IssuerIdentifier", issuerIdentifier.ToString()},
                     {"IssuerIdentifierType", issuerIdentifierType.ToString()},
-                    {"IssuerName", issuerName.ToString()}
+                    {"IssuerName", issuerName ?? string.Empty}
                         
                 };
 
@@ -390,9 +390,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()},
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty},
                     {"IssuerIdentifier", issuerIdentifier.ToString()},
                     {"IssuerIdentifierType", issuerIdentifierType.ToString()}
                         
@@ -415,9 +415,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()},
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty},
                     {"IssuerIdentifier", issuerIdentifier.ToString()},
                     {"IssuerIdentifierType", issuerIdentifierType.ToString()}
                         
@@ -440,9 +440,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()}
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty}
                         
                 };
 
@@ -463,9 +463,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()}
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty}
                         
                 };
 
@@ -486,9 +486,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()},
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty},
                     {"IssuerIdentifier", issuerIdentifier.ToString()},
                     {"IssuerIdentifierType", issuerIdentifierType.ToString()},
                     {"FromDate", fromDate.ToString()},
@@ -516,9 +516,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()},
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty},
                     {"IssuerIdentifier", issuerIdentifier.ToString()},
                     {"IssuerIdentifierType", issuerIdentifierType.ToString()},
                     {"FromDate", fromDate.ToString()},
@@ -546,9 +546,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()},
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty},
                     {"FromDate", fromDate.ToString()},
                     {"ToDate", toDate.ToString()},
                     {"TransactionCode", transactionCode.ToString()},
@@ -574,9 +574,9 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<string, string>
                 {
                     {"_token", this.ApiToken},
-                    {"InsiderCIK", insiderCIK.ToString()},
-                    {"InsiderName", insiderName.ToString()},
-                    {"InsiderAddress", insiderAddress.ToString()},
+                    {"InsiderCIK", insiderCIK ?? string.Empty},
+                    {"InsiderName", insiderName ?? string.Empty},
+                    {"InsiderAddress", insiderAddress ?? string.Empty},
                     {"FromDate", fromDate.ToString()},
                     {"ToDate", toDate.ToString()},
                     {"TransactionCode", transactionCode.ToString()},
