@@ -80,8 +80,8 @@ namespace Jalravan.Sdk.Api
                     {
                         {"_token", this.ApiToken},
                         {"Exchange", exchange.ToString()},
-                        {"StartSymbol", startSymbol.ToString()},
-                        {"EndSymbol", endSymbol.ToString()}
+                        {"StartSymbol", startSymbol ?? string.Empty},
+                        {"EndSymbol", endSymbol ?? string.Empty}
                         
                     };
 
@@ -109,8 +109,8 @@ namespace Jalravan.Sdk.Api
                     {
                         {"_token", this.ApiToken},
                         {"Exchange", exchange.ToString()},
-                        {"StartSymbol", startSymbol.ToString()},
-                        {"EndSymbol", endSymbol.ToString()}
+                        {"StartSymbol", startSymbol ?? string.Empty},
+                        {"EndSymbol", endSymbol ?? string.Empty}
                         
                     };
 
@@ -667,7 +667,7 @@ namespace Jalravan.Sdk.Api
                         {"_token", this.ApiToken},
                         {"Identifier", identifier.ToString()},
                         {"IdentifierType", identifierType.ToString()},
-                        {"StartTime", startTime.ToString()},
+                        {"StartTime", startTime ?? string.Empty},
                         {"EndTime", endTime.ToString()},
                         {"Precision", precision.ToString()},
                         {"Period", period.ToString()},
@@ -713,7 +713,7 @@ namespace Jalravan.Sdk.Api
                         {"_token", this.ApiToken},
                         {"Identifier", identifier.ToString()},
                         {"IdentifierType", identifierType.ToString()},
-                        {"StartTime", startTime.ToString()},
+                        {"StartTime", startTime ?? string.Empty},
                         {"EndTime", endTime.ToString()},
                         {"Precision", precision.ToString()},
                         {"Period", period.ToString()},
