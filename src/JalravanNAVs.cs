@@ -42,7 +42,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "StartSymbol", startSymbol.ToString() }, { "EndSymbol", endSymbol.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "StartSymbol", startSymbol ?? string.Empty }, { "EndSymbol", endSymbol ?? string.Empty } };
 
 				return Client.Instance.GetData<Jalravan.Sdk.Api.Models.JalravanNAVs.Fund[]>
  					(EndpointUrl + "/ListSymbols", queryParameters, useHttps);
@@ -66,7 +66,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "StartSymbol", startSymbol.ToString() }, { "EndSymbol", endSymbol.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "StartSymbol", startSymbol ?? string.Empty }, { "EndSymbol", endSymbol ?? string.Empty } };
 
 				return await Client.Instance.GetDataAsync<Jalravan.Sdk.Api.Models.JalravanNAVs.Fund[]>
  					(EndpointUrl + "/ListSymbols", queryParameters, useHttps);
@@ -248,7 +248,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate.ToString() }, { "EndDate", endDate.ToString() }, { "AdjustmentMethod", adjustmentMethod.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate ?? string.Empty }, { "EndDate", endDate ?? string.Empty }, { "AdjustmentMethod", adjustmentMethod.ToString() } };
 
 				return Client.Instance.GetData<Jalravan.Sdk.Api.Models.JalravanNAVs.GlobalNAVs>
  					(EndpointUrl + "/GetHistoricalNAVs", queryParameters, useHttps);
@@ -278,7 +278,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate.ToString() }, { "EndDate", endDate.ToString() }, { "AdjustmentMethod", adjustmentMethod.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate ?? string.Empty }, { "EndDate", endDate ?? string.Empty }, { "AdjustmentMethod", adjustmentMethod.ToString() } };
 
 				return await Client.Instance.GetDataAsync<Jalravan.Sdk.Api.Models.JalravanNAVs.GlobalNAVs>
  					(EndpointUrl + "/GetHistoricalNAVs", queryParameters, useHttps);
@@ -370,7 +370,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate.ToString() }, { "EndDate", endDate.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate ?? string.Empty }, { "EndDate", endDate ?? string.Empty } };
 
 				return Client.Instance.GetData<Jalravan.Sdk.Api.Models.JalravanNAVs.DividendHistory>
  					(EndpointUrl + "/GetDividendHistory", queryParameters, useHttps);
@@ -398,7 +398,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate.ToString() }, { "EndDate", endDate.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate ?? string.Empty }, { "EndDate", endDate ?? string.Empty } };
 
 				return await Client.Instance.GetDataAsync<Jalravan.Sdk.Api.Models.JalravanNAVs.DividendHistory>
  					(EndpointUrl + "/GetDividendHistory", queryParameters, useHttps);
@@ -426,7 +426,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate.ToString() }, { "EndDate", endDate.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate ?? string.Empty }, { "EndDate", endDate ?? string.Empty } };
 
 				return Client.Instance.GetData<Jalravan.Sdk.Api.Models.JalravanNAVs.CompleteDividendHistory>
  					(EndpointUrl + "/GetCashDividendHistory", queryParameters, useHttps);
@@ -454,7 +454,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate.ToString() }, { "EndDate", endDate.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "Identifier", identifier.ToString() }, { "IdentifierType", identifierType.ToString() }, { "StartDate", startDate ?? string.Empty }, { "EndDate", endDate ?? string.Empty } };
 
 				return await Client.Instance.GetDataAsync<Jalravan.Sdk.Api.Models.JalravanNAVs.CompleteDividendHistory>
  					(EndpointUrl + "/GetCashDividendHistory", queryParameters, useHttps);
@@ -480,7 +480,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "StartDate", startDate.ToString() }, { "EndDate", endDate.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "StartDate", startDate ?? string.Empty }, { "EndDate", endDate ?? string.Empty } };
 
 				return Client.Instance.GetData<Jalravan.Sdk.Api.Models.JalravanNAVs.CompleteDividendHistory[]>
  					(EndpointUrl + "/GetAllCashDividendHistory", queryParameters, useHttps);
@@ -504,7 +504,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try 
 			{
-				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "StartDate", startDate.ToString() }, { "EndDate", endDate.ToString() } };
+				var queryParameters = new Dictionary<string, string>() { { "_token", ApiToken }, { "StartDate", startDate ?? string.Empty }, { "EndDate", endDate ?? string.Empty } };
 
 				return await Client.Instance.GetDataAsync<Jalravan.Sdk.Api.Models.JalravanNAVs.CompleteDividendHistory[]>
  					(EndpointUrl + "/GetAllCashDividendHistory", queryParameters, useHttps);

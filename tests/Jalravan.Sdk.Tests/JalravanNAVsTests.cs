@@ -22,5 +22,13 @@ namespace Jalravan.Sdk.Tests
             Assert.Equal(new[] { "VFIAX", "VGSLX" }, System.Array.ConvertAll(funds, f => f.Symbol));
             Assert.Equal("Real Estate", funds[1].CategoryOrIndustry);
         }
+
+        [Fact]
+        public void ListSymbolsWithoutARangeListsEveryFund()
+        {
+            Fund[] funds = new JalravanNAVs().ListSymbols(null, null, useHttps: false);
+
+            Assert.Equal(new[] { "FXAIX", "VFIAX", "VGSLX" }, System.Array.ConvertAll(funds, f => f.Symbol));
+        }
     }
 }
