@@ -71,8 +71,8 @@ namespace Jalravan.Sdk.Api
                 {
                     { "_token", ApiToken },
                     { "Symbol", symbol.ToString() },
-                    { "StartDate", startDate.ToString() },
-                    { "EndDate", endDate.ToString() },
+                    { "StartDate", startDate ?? string.Empty },
+                    { "EndDate", endDate ?? string.Empty },
                 };
                 return Client.Instance.GetData<IPODetails[]>(EndpointUrl + "/SearchIPOBySymbol", parameters, useHttps);
             }
@@ -96,8 +96,8 @@ namespace Jalravan.Sdk.Api
                 {
                     { "_token", ApiToken },
                     { "Symbol", symbol.ToString() },
-                    { "StartDate", startDate.ToString() },
-                    { "EndDate", endDate.ToString() },
+                    { "StartDate", startDate ?? string.Empty },
+                    { "EndDate", endDate ?? string.Empty },
                 };
                 return await Client.Instance.GetDataAsync<IPODetails[]>(EndpointUrl + "/SearchIPOBySymbol", parameters, useHttps);
             }
@@ -121,8 +121,8 @@ namespace Jalravan.Sdk.Api
                 {
                     { "_token", ApiToken },
                     { "Name", name.ToString() },
-                    { "StartDate", startDate.ToString() },
-                    { "EndDate", endDate.ToString() },
+                    { "StartDate", startDate ?? string.Empty },
+                    { "EndDate", endDate ?? string.Empty },
                 };
                 return Client.Instance.GetData<IPODetails[]>(EndpointUrl + "/SearchIPOByName", parameters, useHttps);
             }
@@ -146,8 +146,8 @@ namespace Jalravan.Sdk.Api
                 {
                     { "_token", ApiToken },
                     { "Name", name.ToString() },
-                    { "StartDate", startDate.ToString() },
-                    { "EndDate", endDate.ToString() },
+                    { "StartDate", startDate ?? string.Empty },
+                    { "EndDate", endDate ?? string.Empty },
                 };
                 return await Client.Instance.GetDataAsync<IPODetails[]>(EndpointUrl + "/SearchIPOByName", parameters, useHttps);
             }
