@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Jalravan.Sdk.Api.Models.JalravanGlobalRealTimeOptions;
 using Jalravan.Sdk.Exceptions;
 
@@ -243,7 +244,7 @@ namespace Jalravan.Sdk.Api
 					{"Type", type.ToString()},
 					{"Month", month.ToString()},
 					{"Year", year.ToString()},
-					{"StrikePrice", strikePrice.ToString()},
+					{"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture)},
 					{"SymbologyType", symbologyType.ToString()},
 					{"OptionExchange", optionExchange.ToString()}
 				};
@@ -271,7 +272,7 @@ namespace Jalravan.Sdk.Api
 					{"Type", type.ToString()},
 					{"Month", month.ToString()},
 					{"Year", year.ToString()},
-					{"StrikePrice", strikePrice.ToString()},
+					{"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture)},
 					{"SymbologyType", symbologyType.ToString()},
 					{"OptionExchange", optionExchange.ToString()}
 				};
@@ -300,7 +301,7 @@ namespace Jalravan.Sdk.Api
 					{"Type", type.ToString()},
 					{"Month", month.ToString()},
 					{"Year", year.ToString()},
-					{"StrikePrice", strikePrice.ToString()},
+					{"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture)},
 					{"SymbologyType", symbologyType.ToString()},
 					{"OptionExchange", optionExchange.ToString()}
 				};
@@ -328,7 +329,7 @@ namespace Jalravan.Sdk.Api
 					{"Type", type.ToString()},
 					{"Month", month.ToString()},
 					{"Year", year.ToString()},
-					{"StrikePrice", strikePrice.ToString()},
+					{"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture)},
 					{"SymbologyType", symbologyType.ToString()},
 					{"OptionExchange", optionExchange.ToString()}
 				};
@@ -357,7 +358,7 @@ namespace Jalravan.Sdk.Api
 					{"Type", type.ToString()},
 					{"Month", month.ToString()},
 					{"Year", year.ToString()},
-					{"StrikePrice", strikePrice.ToString()},
+					{"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture)},
 					{"SymbologyType", symbologyType.ToString()},
 					{"OptionExchange", optionExchange.ToString()}
 				};
@@ -385,7 +386,7 @@ namespace Jalravan.Sdk.Api
 					{"Type", type.ToString()},
 					{"Month", month.ToString()},
 					{"Year", year.ToString()},
-					{"StrikePrice", strikePrice.ToString()},
+					{"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture)},
 					{"SymbologyType", symbologyType.ToString()},
 					{"OptionExchange", optionExchange.ToString()}
 				};
@@ -595,11 +596,11 @@ namespace Jalravan.Sdk.Api
 				{
 					{"_token", ApiToken},
 					{"Type", type.ToString()},
-					{"StockPrice", stockPrice.ToString()},
-					{"StrikePrice", strikePrice.ToString()},
-					{"YearsToMaturity", yearsToMaturity.ToString()},
-					{"RiskFreeRate", riskFreeRate.ToString()},
-					{"Volatility", volatility.ToString()}
+					{"StockPrice", stockPrice.ToString(CultureInfo.InvariantCulture)},
+					{"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture)},
+					{"YearsToMaturity", yearsToMaturity.ToString(CultureInfo.InvariantCulture)},
+					{"RiskFreeRate", riskFreeRate.ToString(CultureInfo.InvariantCulture)},
+					{"Volatility", volatility.ToString(CultureInfo.InvariantCulture)}
 				};
 	
 				return Client.Instance.GetData<NumericResult>(EndpointUrl + "/GetBlackScholesOptionValue", parameters, useHttps);
@@ -622,11 +623,11 @@ namespace Jalravan.Sdk.Api
 				{
 					{"_token", ApiToken},
 					{"Type", type.ToString()},
-					{"StockPrice", stockPrice.ToString()},
-					{"StrikePrice", strikePrice.ToString()},
-					{"YearsToMaturity", yearsToMaturity.ToString()},
-					{"RiskFreeRate", riskFreeRate.ToString()},
-					{"Volatility", volatility.ToString()}
+					{"StockPrice", stockPrice.ToString(CultureInfo.InvariantCulture)},
+					{"StrikePrice", strikePrice.ToString(CultureInfo.InvariantCulture)},
+					{"YearsToMaturity", yearsToMaturity.ToString(CultureInfo.InvariantCulture)},
+					{"RiskFreeRate", riskFreeRate.ToString(CultureInfo.InvariantCulture)},
+					{"Volatility", volatility.ToString(CultureInfo.InvariantCulture)}
 				};
 	
 				return await Client.Instance.GetDataAsync<NumericResult>(EndpointUrl + "/GetBlackScholesOptionValue", parameters, useHttps);
