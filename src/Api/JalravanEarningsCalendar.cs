@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading.Tasks;
 using Jalravan.Sdk.Api.Models.JalravanEarningsCalendar;
 using Jalravan.Sdk.Exceptions;
@@ -359,7 +360,7 @@ namespace Jalravan.Sdk.Api
     			{
     				{ "_token", ApiToken }
 					, { "AsOfDate", asOfDate.ToString() }
-					, { "MinimumMarketCap", minimumMarketCap.ToString() }
+					, { "MinimumMarketCap", minimumMarketCap.ToString(CultureInfo.InvariantCulture) }
     			};
 				return Client.Instance.GetData<EarningCalendarDay>(EndpointUrl + "/GetEarningCalendarDay", ps, useHttps);
 			}
@@ -384,7 +385,7 @@ namespace Jalravan.Sdk.Api
     			{
     				{ "_token", ApiToken }
 					, { "AsOfDate", asOfDate.ToString() }
-					, { "MinimumMarketCap", minimumMarketCap.ToString() }
+					, { "MinimumMarketCap", minimumMarketCap.ToString(CultureInfo.InvariantCulture) }
     			};
                 return await Client.Instance.GetDataAsync<EarningCalendarDay>(EndpointUrl + "/GetEarningCalendarDay", ps, useHttps);
 			}
