@@ -298,7 +298,7 @@ namespace Jalravan.Sdk.Api
 					{ "_token", ApiToken },
 					{ "Identifier", identifier.ToString() },
 					{ "IdentifierType", identifierType.ToString() },
-					{ "AsOfDate", asOfDate.ToString() },
+					{ "AsOfDate", asOfDate ?? string.Empty },
 				};
 				return Client.Instance.GetData<IndexValue>(this.EndpointUrl + "/GetHistoricalIndexValue", parameters, useHttps);
 			}
@@ -325,7 +325,7 @@ namespace Jalravan.Sdk.Api
 					{ "_token", ApiToken },
 					{ "Identifier", identifier.ToString() },
 					{ "IdentifierType", identifierType.ToString() },
-					{ "AsOfDate", asOfDate.ToString() },
+					{ "AsOfDate", asOfDate ?? string.Empty },
 				};
 				return await Client.Instance.GetDataAsync<IndexValue>(this.EndpointUrl + "/GetHistoricalIndexValue", parameters, useHttps);
 			}
@@ -355,7 +355,7 @@ namespace Jalravan.Sdk.Api
 					{ "_token", ApiToken },
 					{ "Identifiers", identifiers.ToString() },
 					{ "IdentifierType", identifierType.ToString() },
-					{ "AsOfDate", asOfDate.ToString() },
+					{ "AsOfDate", asOfDate ?? string.Empty },
 				};
 				return Client.Instance.GetData<IndexValue[]>(this.EndpointUrl + "/GetHistoricalIndicesValue", parameters, useHttps);
 			}
@@ -382,7 +382,7 @@ namespace Jalravan.Sdk.Api
 					{ "_token", ApiToken },
 					{ "Identifiers", identifiers.ToString() },
 					{ "IdentifierType", identifierType.ToString() },
-					{ "AsOfDate", asOfDate.ToString() },
+					{ "AsOfDate", asOfDate ?? string.Empty },
 				};
 				return await Client.Instance.GetDataAsync<IndexValue[]>(this.EndpointUrl + "/GetHistoricalIndicesValue", parameters, useHttps);
 			}

@@ -66,7 +66,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try
 			{
-				var _query = new Dictionary<string, string> {{ "_token", ApiToken }, { "pattern", pattern.ToString() }};
+				var _query = new Dictionary<string, string> {{ "_token", ApiToken }, { "pattern", pattern ?? string.Empty }};
 				return Client.Instance.GetData<Models.JalravanEstimates.EstimatesResearchField[]>(EndpointUrl + "/SearchResearchFields", _query, useHttps);
 			}
 			catch (global::System.Exception ex)
@@ -86,7 +86,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try
 			{
-				var _query = new Dictionary<string, string> {{ "_token", ApiToken }, { "pattern", pattern.ToString() }};
+				var _query = new Dictionary<string, string> {{ "_token", ApiToken }, { "pattern", pattern ?? string.Empty }};
 				return await Client.Instance.GetDataAsync<Models.JalravanEstimates.EstimatesResearchField[]>(EndpointUrl + "/SearchResearchFields", _query, useHttps);
 			}
 			catch (global::System.Exception ex)

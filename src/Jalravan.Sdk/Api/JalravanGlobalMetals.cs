@@ -461,7 +461,7 @@ namespace Jalravan.Sdk.Api
                 { "Currency", currency.ToString() }, 
                 { "StartDate", startDate.ToString() }, 
                 { "EndDate", endDate.ToString() }, 
-                { "FixingTime", fixingTime.ToString() }, 
+                { "FixingTime", fixingTime ?? string.Empty }, 
                 { "PeriodType", periodType.ToString() }, 
                 { "PriceType", priceType.ToString() }
             };
@@ -494,7 +494,7 @@ namespace Jalravan.Sdk.Api
                 { "Currency", currency.ToString() }, 
                 { "StartDate", startDate.ToString() }, 
                 { "EndDate", endDate.ToString() }, 
-                { "FixingTime", fixingTime.ToString() }, 
+                { "FixingTime", fixingTime ?? string.Empty }, 
                 { "PeriodType", periodType.ToString() }, 
                 { "PriceType", priceType.ToString() }
                 };
@@ -642,7 +642,7 @@ namespace Jalravan.Sdk.Api
                 { "Currency", currency.ToString() }, 
                 { "AsOfDate", asOfDate.ToString() }, 
                 { "StartTime", startTime.ToString() }, 
-                { "EndTime", endTime.ToString() }, 
+                { "EndTime", endTime ?? string.Empty }, 
                 { "PriceType", priceType.ToString() }, 
                 { "TickPrecision", tickPrecision.ToString() }, 
                 { "TickPeriods", tickPeriods.ToString() }
@@ -677,7 +677,7 @@ namespace Jalravan.Sdk.Api
                 { "Currency", currency.ToString() }, 
                 { "AsOfDate", asOfDate.ToString() }, 
                 { "StartTime", startTime.ToString() }, 
-                { "EndTime", endTime.ToString() }, 
+                { "EndTime", endTime ?? string.Empty }, 
                 { "PriceType", priceType.ToString() }, 
                 { "TickPrecision", tickPrecision.ToString() }, 
                 { "TickPeriods", tickPeriods.ToString() }
@@ -721,7 +721,7 @@ namespace Jalravan.Sdk.Api
                 { "_token", ApiToken }, 
                 { "Symbol", symbol.ToString() }, 
                 { "Currency", currency.ToString() }, 
-                { "StartTime", startTime.ToString() }, 
+                { "StartTime", startTime ?? string.Empty }, 
                 { "EndTime", endTime.ToString() }, 
                 { "PriceType", priceType.ToString() }, 
                 { "Precision", precision.ToString() }, 
@@ -766,7 +766,7 @@ namespace Jalravan.Sdk.Api
                 { "_token", ApiToken }, 
                 { "Symbol", symbol.ToString() }, 
                 { "Currency", currency.ToString() }, 
-                { "StartTime", startTime.ToString() }, 
+                { "StartTime", startTime ?? string.Empty }, 
                 { "EndTime", endTime.ToString() }, 
                 { "PriceType", priceType.ToString() }, 
                 { "Precision", precision.ToString() }, 

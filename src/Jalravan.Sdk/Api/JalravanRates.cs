@@ -117,7 +117,7 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<String, String>() {
                     { "_token", ApiToken },
                     { "RateType", rateType.ToString() },
-                    { "AsOfDate", asOfDate.ToString() }
+                    { "AsOfDate", asOfDate ?? string.Empty }
                 };
 
                 return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetRate", queryParams, (Boolean)useHttps);
@@ -140,7 +140,7 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<String, String>() {
                     { "_token", ApiToken },
                     { "RateType", rateType.ToString() },
-                    { "AsOfDate", asOfDate.ToString() }
+                    { "AsOfDate", asOfDate ?? string.Empty }
                 };
 
                 return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetRate", queryParams, (Boolean)useHttps);
@@ -293,7 +293,7 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<String, String>() {
                     { "_token", ApiToken },
                     { "RateFamilyType", rateFamilyType.ToString() },
-                    { "AsOfDate", asOfDate.ToString() }
+                    { "AsOfDate", asOfDate ?? string.Empty }
                 };
 
                 return Client.Instance.GetData<InterestRate[]>(EndpointUrl + "/GetRateFamily", queryParams, (Boolean)useHttps);
@@ -316,7 +316,7 @@ namespace Jalravan.Sdk.Api
                 var queryParams = new Dictionary<String, String>() {
                     { "_token", ApiToken },
                     { "RateFamilyType", rateFamilyType.ToString() },
-                    { "AsOfDate", asOfDate.ToString() }
+                    { "AsOfDate", asOfDate ?? string.Empty }
                 };
 
                 return await Client.Instance.GetDataAsync<InterestRate[]>(EndpointUrl + "/GetRateFamily", queryParams, (Boolean)useHttps);

@@ -72,7 +72,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try
 			{
-				var parameters = new Dictionary<string, string>(){{"_token", ApiToken},{ "NumberOfDays", numberOfDays.ToString() },{"StartSymbol", startSymbol.ToString()},{"EndSymbol", endSymbol.ToString()}};
+				var parameters = new Dictionary<string, string>(){{"_token", ApiToken},{ "NumberOfDays", numberOfDays.ToString() },{"StartSymbol", startSymbol ?? string.Empty},{"EndSymbol", endSymbol ?? string.Empty}};
 				return Client.Instance.GetData<SymbolList>(EndpointUrl + "/ListTradedSymbols", parameters, useHttps);
 			}
 			catch (Exception e)
@@ -84,7 +84,7 @@ namespace Jalravan.Sdk.Api
 		{
 			try
 			{
-				var parameters = new Dictionary<string, string>(){{"_token", ApiToken},{ "NumberOfDays", numberOfDays.ToString() },{"StartSymbol", startSymbol.ToString()},{"EndSymbol", endSymbol.ToString()}};
+				var parameters = new Dictionary<string, string>(){{"_token", ApiToken},{ "NumberOfDays", numberOfDays.ToString() },{"StartSymbol", startSymbol ?? string.Empty},{"EndSymbol", endSymbol ?? string.Empty}};
 				return await Client.Instance.GetDataAsync<SymbolList>(EndpointUrl + "/ListTradedSymbols", parameters, useHttps);
 			}
 			catch (Exception ex)

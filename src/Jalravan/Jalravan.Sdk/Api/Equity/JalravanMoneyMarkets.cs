@@ -190,7 +190,7 @@ namespace Jalravan.Sdk.Api
 				Dictionary<String, String> dictionary = new Dictionary<String, String>
 					{
 						{"_token" , ApiToken}
-						,{"Pattern" , pattern.ToString()}
+						,{"Pattern" , pattern ?? string.Empty}
 					};
 				
 		
@@ -224,7 +224,7 @@ namespace Jalravan.Sdk.Api
 				Dictionary<String, String> dictionary = new Dictionary<String, String>
 					{
 						{"_token" , ApiToken}
-						,{"Pattern" , pattern.ToString()}
+						,{"Pattern" , pattern ?? string.Empty}
 					};
 				
 		
