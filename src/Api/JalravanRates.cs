@@ -36,7 +36,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken }
                 };
 
-                return Client.Instance.GetData<RateDescription[]>(EndpointUrl + "/ListRates", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<RateDescription[]>(EndpointUrl + "/ListRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -55,7 +55,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken }
                 };
 
-                return await Client.Instance.GetDataAsync<RateDescription[]>(EndpointUrl + "/ListRates", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<RateDescription[]>(EndpointUrl + "/ListRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -76,7 +76,7 @@ namespace Jalravan.Sdk.Api
                     { "Pattern", pattern.ToString() }
                 };
 
-                return Client.Instance.GetData<RateDescription[]>(EndpointUrl + "/SearchRates", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<RateDescription[]>(EndpointUrl + "/SearchRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -97,7 +97,7 @@ namespace Jalravan.Sdk.Api
                     { "Pattern", pattern.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<RateDescription[]>(EndpointUrl + "/SearchRates", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<RateDescription[]>(EndpointUrl + "/SearchRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -120,7 +120,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate ?? string.Empty }
                 };
 
-                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetRate", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -143,7 +143,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate ?? string.Empty }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetRate", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -164,7 +164,7 @@ namespace Jalravan.Sdk.Api
                     { "RateType", rateType.ToString() }
                 };
 
-                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetTodaysRate", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetTodaysRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -185,7 +185,7 @@ namespace Jalravan.Sdk.Api
                     { "RateType", rateType.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetTodaysRate", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetTodaysRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -206,7 +206,7 @@ namespace Jalravan.Sdk.Api
                     { "RateType", rateType.ToString() }
                 };
 
-                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetLatestRate", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetLatestRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -227,7 +227,7 @@ namespace Jalravan.Sdk.Api
                     { "RateType", rateType.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetLatestRate", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetLatestRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -250,7 +250,7 @@ namespace Jalravan.Sdk.Api
                     { "Time", time.ToString() }
                 };
 
-                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetRateAsOfTime", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetRateAsOfTime", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -273,7 +273,7 @@ namespace Jalravan.Sdk.Api
                     { "Time", time.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetRateAsOfTime", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetRateAsOfTime", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -296,7 +296,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate ?? string.Empty }
                 };
 
-                return Client.Instance.GetData<InterestRate[]>(EndpointUrl + "/GetRateFamily", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate[]>(EndpointUrl + "/GetRateFamily", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -319,7 +319,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate ?? string.Empty }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate[]>(EndpointUrl + "/GetRateFamily", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate[]>(EndpointUrl + "/GetRateFamily", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -340,7 +340,7 @@ namespace Jalravan.Sdk.Api
                     { "RateFamilyType", rateFamilyType.ToString() }
                 };
 
-                return Client.Instance.GetData<RateTable>(EndpointUrl + "/GetRateFamilyTable", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<RateTable>(EndpointUrl + "/GetRateFamilyTable", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -361,7 +361,7 @@ namespace Jalravan.Sdk.Api
                     { "RateFamilyType", rateFamilyType.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<RateTable>(EndpointUrl + "/GetRateFamilyTable", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<RateTable>(EndpointUrl + "/GetRateFamilyTable", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -382,7 +382,7 @@ namespace Jalravan.Sdk.Api
                     { "RateFamilyType", rateFamilyType.ToString() }
                 };
 
-                return Client.Instance.GetData<InterestRate[]>(EndpointUrl + "/GetLatestRateFamily", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate[]>(EndpointUrl + "/GetLatestRateFamily", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -403,7 +403,7 @@ namespace Jalravan.Sdk.Api
                     { "RateFamilyType", rateFamilyType.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate[]>(EndpointUrl + "/GetLatestRateFamily", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate[]>(EndpointUrl + "/GetLatestRateFamily", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -428,7 +428,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate.ToString() }
                 };
 
-                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetAverageRate", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetAverageRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -453,7 +453,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetAverageRate", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetAverageRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -480,7 +480,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return Client.Instance.GetData<HistoricalInterestRates>(EndpointUrl + "/GetAverageRates", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<HistoricalInterestRates>(EndpointUrl + "/GetAverageRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -507,7 +507,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<HistoricalInterestRates>(EndpointUrl + "/GetAverageRates", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<HistoricalInterestRates>(EndpointUrl + "/GetAverageRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -536,7 +536,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return Client.Instance.GetData<HistoricalInterestRates>(EndpointUrl + "/GetRateMovingAverage", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<HistoricalInterestRates>(EndpointUrl + "/GetRateMovingAverage", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -565,7 +565,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<HistoricalInterestRates>(EndpointUrl + "/GetRateMovingAverage", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<HistoricalInterestRates>(EndpointUrl + "/GetRateMovingAverage", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -592,7 +592,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return Client.Instance.GetData<HistoricalInterestRates>(EndpointUrl + "/GetHistoricalRates", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<HistoricalInterestRates>(EndpointUrl + "/GetHistoricalRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -619,7 +619,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<HistoricalInterestRates>(EndpointUrl + "/GetHistoricalRates", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<HistoricalInterestRates>(EndpointUrl + "/GetHistoricalRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -644,7 +644,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return Client.Instance.GetData<FamilyRates>(EndpointUrl + "/GetHistoricalRateFamily", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<FamilyRates>(EndpointUrl + "/GetHistoricalRateFamily", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -669,7 +669,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<FamilyRates>(EndpointUrl + "/GetHistoricalRateFamily", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<FamilyRates>(EndpointUrl + "/GetHistoricalRateFamily", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -696,7 +696,7 @@ namespace Jalravan.Sdk.Api
                     { "FHLBankTerm", fHLBankTerm.ToString() }
                 };
 
-                return Client.Instance.GetData<FHLBankRate[]>(EndpointUrl + "/GetFHLBankRates", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<FHLBankRate[]>(EndpointUrl + "/GetFHLBankRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -723,7 +723,7 @@ namespace Jalravan.Sdk.Api
                     { "FHLBankTerm", fHLBankTerm.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<FHLBankRate[]>(EndpointUrl + "/GetFHLBankRates", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<FHLBankRate[]>(EndpointUrl + "/GetFHLBankRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -746,7 +746,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate.ToString() }
                 };
 
-                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetStateRate", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetStateRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -769,7 +769,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetStateRate", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetStateRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -794,7 +794,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return Client.Instance.GetData<InterestRate[]>(EndpointUrl + "/GetStateRates", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate[]>(EndpointUrl + "/GetStateRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -819,7 +819,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate[]>(EndpointUrl + "/GetStateRates", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate[]>(EndpointUrl + "/GetStateRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -842,7 +842,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate.ToString() }
                 };
 
-                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetFederalRate", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate>(EndpointUrl + "/GetFederalRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -865,7 +865,7 @@ namespace Jalravan.Sdk.Api
                     { "AsOfDate", asOfDate.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetFederalRate", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate>(EndpointUrl + "/GetFederalRate", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -890,7 +890,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return Client.Instance.GetData<InterestRate[]>(EndpointUrl + "/GetFederalRates", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<InterestRate[]>(EndpointUrl + "/GetFederalRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -915,7 +915,7 @@ namespace Jalravan.Sdk.Api
                     { "ToDate", toDate.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<InterestRate[]>(EndpointUrl + "/GetFederalRates", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<InterestRate[]>(EndpointUrl + "/GetFederalRates", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -948,7 +948,7 @@ namespace Jalravan.Sdk.Api
                     { "Height", height.ToString() }
                 };
 
-                return Client.Instance.GetData<RateChart>(EndpointUrl + "/DrawRateChart", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<RateChart>(EndpointUrl + "/DrawRateChart", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -981,7 +981,7 @@ namespace Jalravan.Sdk.Api
                     { "Height", height.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<RateChart>(EndpointUrl + "/DrawRateChart", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<RateChart>(EndpointUrl + "/DrawRateChart", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1016,7 +1016,7 @@ namespace Jalravan.Sdk.Api
                     { "Preset", preset.ToString() }
                 };
 
-                return Client.Instance.GetData<RateChart>(EndpointUrl + "/DrawRateChartPreset", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<RateChart>(EndpointUrl + "/DrawRateChartPreset", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1051,7 +1051,7 @@ namespace Jalravan.Sdk.Api
                     { "Preset", preset.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<RateChart>(EndpointUrl + "/DrawRateChartPreset", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<RateChart>(EndpointUrl + "/DrawRateChartPreset", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1080,7 +1080,7 @@ namespace Jalravan.Sdk.Api
                     { "Height", height.ToString() }
                 };
 
-                return Client.Instance.GetData<YieldCurveChart>(EndpointUrl + "/DrawYieldCurve", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<YieldCurveChart>(EndpointUrl + "/DrawYieldCurve", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1109,7 +1109,7 @@ namespace Jalravan.Sdk.Api
                     { "Height", height.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<YieldCurveChart>(EndpointUrl + "/DrawYieldCurve", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<YieldCurveChart>(EndpointUrl + "/DrawYieldCurve", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1140,7 +1140,7 @@ namespace Jalravan.Sdk.Api
                     { "Preset", preset.ToString() }
                 };
 
-                return Client.Instance.GetData<YieldCurveChart>(EndpointUrl + "/DrawYieldCurvePreset", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<YieldCurveChart>(EndpointUrl + "/DrawYieldCurvePreset", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1171,7 +1171,7 @@ namespace Jalravan.Sdk.Api
                     { "Preset", preset.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<YieldCurveChart>(EndpointUrl + "/DrawYieldCurvePreset", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<YieldCurveChart>(EndpointUrl + "/DrawYieldCurvePreset", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1190,7 +1190,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken }
                 };
 
-                return Client.Instance.GetData<ChartDesign>(EndpointUrl + "/GetChartDesign", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<ChartDesign>(EndpointUrl + "/GetChartDesign", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1209,7 +1209,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken }
                 };
 
-                return await Client.Instance.GetDataAsync<ChartDesign>(EndpointUrl + "/GetChartDesign", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<ChartDesign>(EndpointUrl + "/GetChartDesign", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1230,7 +1230,7 @@ namespace Jalravan.Sdk.Api
                     { "RateType", rateType.ToString() }
                 };
 
-                return Client.Instance.GetData<RateDescription>(EndpointUrl + "/GetRateDescription", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<RateDescription>(EndpointUrl + "/GetRateDescription", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1251,7 +1251,7 @@ namespace Jalravan.Sdk.Api
                     { "RateType", rateType.ToString() }
                 };
 
-                return await Client.Instance.GetDataAsync<RateDescription>(EndpointUrl + "/GetRateDescription", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<RateDescription>(EndpointUrl + "/GetRateDescription", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1270,7 +1270,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken }
                 };
 
-                return Client.Instance.GetData<RateStatistics[]>(EndpointUrl + "/GetRateStatistics", queryParams, (Boolean)useHttps);
+                return Client.Instance.GetData<RateStatistics[]>(EndpointUrl + "/GetRateStatistics", queryParams, useHttps);
             }
             catch(Exception ex)
             {
@@ -1289,7 +1289,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", ApiToken }
                 };
 
-                return await Client.Instance.GetDataAsync<RateStatistics[]>(EndpointUrl + "/GetRateStatistics", queryParams, (Boolean)useHttps);
+                return await Client.Instance.GetDataAsync<RateStatistics[]>(EndpointUrl + "/GetRateStatistics", queryParams, useHttps);
             }
             catch(Exception ex)
             {
