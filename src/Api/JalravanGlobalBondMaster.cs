@@ -35,9 +35,7 @@ namespace Jalravan.Sdk.Api
                     {"IncludeNonactive", includeNonactive.ToString()}
                 };
 
-                var response = Client.Instance.GetData<Models.JalravanGlobalBondMaster.BondsByName[]>(EndpointUrl + "/LookupBondsByName", _params, useHttps);
-
-                return response;
+                return Client.Instance.GetData<Models.JalravanGlobalBondMaster.BondsByName[]>(EndpointUrl + "/LookupBondsByName", _params, useHttps);
             }
             catch (Exception ex)
             {
@@ -61,9 +59,7 @@ namespace Jalravan.Sdk.Api
                     {"IncludeNonactive", includeNonactive.ToString()}
                 };
 
-                var response = await Client.Instance.GetDataAsync<Models.JalravanGlobalBondMaster.BondsByName[]>(EndpointUrl + "/LookupBondsByName", _params, useHttps);
-
-                return response;
+                return await Client.Instance.GetDataAsync<Models.JalravanGlobalBondMaster.BondsByName[]>(EndpointUrl + "/LookupBondsByName", _params, useHttps);
             }
             catch (Exception ex)
             {
@@ -89,9 +85,7 @@ namespace Jalravan.Sdk.Api
                     {"IncludeNonactive", includeNonactive.ToString()}
                 };
 
-                var response = Client.Instance.GetData<Models.JalravanGlobalBondMaster.BondsByIssuer[]>(EndpointUrl + "/LookupBondsByIssuer", _params, useHttps);
-
-                return response;
+                return Client.Instance.GetData<Models.JalravanGlobalBondMaster.BondsByIssuer[]>(EndpointUrl + "/LookupBondsByIssuer", _params, useHttps);
             }
             catch (Exception ex)
             {
@@ -117,9 +111,7 @@ namespace Jalravan.Sdk.Api
                     {"IncludeNonactive", includeNonactive.ToString()}
                 };
 
-                var response = await Client.Instance.GetDataAsync<Models.JalravanGlobalBondMaster.BondsByIssuer[]>(EndpointUrl + "/LookupBondsByIssuer", _params, useHttps);
-
-                return response;
+                return await Client.Instance.GetDataAsync<Models.JalravanGlobalBondMaster.BondsByIssuer[]>(EndpointUrl + "/LookupBondsByIssuer", _params, useHttps);
             }
             catch (Exception ex)
             {
@@ -143,9 +135,7 @@ namespace Jalravan.Sdk.Api
                     {"IdentifierType", identifierType.ToString()}
                 };
 
-                var response = Client.Instance.GetData<Models.JalravanGlobalBondMaster.BondDescription>(EndpointUrl + "/GetBondDescription", _params, useHttps);
-
-                return response;
+                return Client.Instance.GetData<Models.JalravanGlobalBondMaster.BondDescription>(EndpointUrl + "/GetBondDescription", _params, useHttps);
             }
             catch (Exception ex)
             {
@@ -165,9 +155,7 @@ namespace Jalravan.Sdk.Api
                     {"IdentifierType", identifierType.ToString()}
                 };
 
-                var response = await Client.Instance.GetDataAsync<Models.JalravanGlobalBondMaster.BondDescription>(EndpointUrl + "/GetBondDescription", _params, useHttps);
-
-                return response;
+                return await Client.Instance.GetDataAsync<Models.JalravanGlobalBondMaster.BondDescription>(EndpointUrl + "/GetBondDescription", _params, useHttps);
             }
             catch (Exception ex)
             {
@@ -199,9 +187,7 @@ namespace Jalravan.Sdk.Api
                     {"MaxResultCount", maxResultCount.ToString()}
                 };
 
-                var response = Client.Instance.GetData<Models.JalravanGlobalBondMaster.ScreenBondResult[]>(EndpointUrl + "/ScreenBonds", _params, useHttps);
-
-                return response;
+                return Client.Instance.GetData<Models.JalravanGlobalBondMaster.ScreenBondResult[]>(EndpointUrl + "/ScreenBonds", _params, useHttps);
             }
             catch (Exception ex)
             {
@@ -229,9 +215,7 @@ namespace Jalravan.Sdk.Api
                     {"MaxResultCount", maxResultCount.ToString()}
                 };
 
-                var response = await Client.Instance.GetDataAsync<Models.JalravanGlobalBondMaster.ScreenBondResult[]>(EndpointUrl + "/ScreenBonds", _params, useHttps);
-
-                return response;
+                return await Client.Instance.GetDataAsync<Models.JalravanGlobalBondMaster.ScreenBondResult[]>(EndpointUrl + "/ScreenBonds", _params, useHttps);
             }
             catch (Exception ex)
             {

@@ -31,9 +31,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", this.ApiToken }
                 };
 
-                var result = Client.Instance.GetData<Currency[]>(this.EndpointUrl + "/ListCurrencies", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<Currency[]>(this.EndpointUrl + "/ListCurrencies", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -51,9 +49,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", this.ApiToken }
                 };
 
-                var result = await Client.Instance.GetDataAsync<Currency[]>(this.EndpointUrl + "/ListCurrencies", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<Currency[]>(this.EndpointUrl + "/ListCurrencies", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -71,9 +67,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", this.ApiToken }
                 };
 
-                var result = Client.Instance.GetData<Exchange[]>(this.EndpointUrl + "/ListExchanges", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<Exchange[]>(this.EndpointUrl + "/ListExchanges", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -91,9 +85,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", this.ApiToken }
                 };
 
-                var result = await Client.Instance.GetDataAsync<Exchange[]>(this.EndpointUrl + "/ListExchanges", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<Exchange[]>(this.EndpointUrl + "/ListExchanges", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -111,9 +103,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", this.ApiToken }
                 };
 
-                var result = Client.Instance.GetData<FinancialCenter[]>(this.EndpointUrl + "/ListFinancialCenters", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<FinancialCenter[]>(this.EndpointUrl + "/ListFinancialCenters", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -131,9 +121,7 @@ namespace Jalravan.Sdk.Api
                     { "_token", this.ApiToken }
                 };
 
-                var result = await Client.Instance.GetDataAsync<FinancialCenter[]>(this.EndpointUrl + "/ListFinancialCenters", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<FinancialCenter[]>(this.EndpointUrl + "/ListFinancialCenters", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -157,9 +145,7 @@ namespace Jalravan.Sdk.Api
                     { "Year", year.ToString() }
                 };
 
-                var result = Client.Instance.GetData<Holiday[]>(this.EndpointUrl + "/ListHolidays", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<Holiday[]>(this.EndpointUrl + "/ListHolidays", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -183,9 +169,7 @@ namespace Jalravan.Sdk.Api
                     { "Year", year.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<Holiday[]>(this.EndpointUrl + "/ListHolidays", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<Holiday[]>(this.EndpointUrl + "/ListHolidays", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -205,9 +189,7 @@ namespace Jalravan.Sdk.Api
                     { "Exchanges", exchanges.ToString() }
                 };
 
-                var result = Client.Instance.GetData<ExchangeStatus[]>(this.EndpointUrl + "/AreExchangesOpen", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<ExchangeStatus[]>(this.EndpointUrl + "/AreExchangesOpen", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -227,9 +209,7 @@ namespace Jalravan.Sdk.Api
                     { "Exchanges", exchanges.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<ExchangeStatus[]>(this.EndpointUrl + "/AreExchangesOpen", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<ExchangeStatus[]>(this.EndpointUrl + "/AreExchangesOpen", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -251,9 +231,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = Client.Instance.GetData<ExchangeSchedule>(this.EndpointUrl + "/IsSettlementDate", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<ExchangeSchedule>(this.EndpointUrl + "/IsSettlementDate", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -275,9 +253,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<ExchangeSchedule>(this.EndpointUrl + "/IsSettlementDate", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<ExchangeSchedule>(this.EndpointUrl + "/IsSettlementDate", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -299,9 +275,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = Client.Instance.GetData<ExchangeSchedule>(this.EndpointUrl + "/IsExchangeOpenOnDate", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<ExchangeSchedule>(this.EndpointUrl + "/IsExchangeOpenOnDate", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -323,9 +297,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<ExchangeSchedule>(this.EndpointUrl + "/IsExchangeOpenOnDate", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<ExchangeSchedule>(this.EndpointUrl + "/IsExchangeOpenOnDate", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -351,9 +323,7 @@ namespace Jalravan.Sdk.Api
                     { "EndDate", endDate.ToString() }
                 };
 
-                var result = Client.Instance.GetData<IntegerResult>(this.EndpointUrl + "/GetDayCount", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<IntegerResult>(this.EndpointUrl + "/GetDayCount", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -379,9 +349,7 @@ namespace Jalravan.Sdk.Api
                     { "EndDate", endDate.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<IntegerResult>(this.EndpointUrl + "/GetDayCount", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<IntegerResult>(this.EndpointUrl + "/GetDayCount", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -401,9 +369,7 @@ namespace Jalravan.Sdk.Api
                     { "Exchange", exchange.ToString() }
                 };
 
-                var result = Client.Instance.GetData<ExchangeDateTime>(this.EndpointUrl + "/GetExchangeDateTime", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<ExchangeDateTime>(this.EndpointUrl + "/GetExchangeDateTime", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -423,9 +389,7 @@ namespace Jalravan.Sdk.Api
                     { "Exchange", exchange.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<ExchangeDateTime>(this.EndpointUrl + "/GetExchangeDateTime", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<ExchangeDateTime>(this.EndpointUrl + "/GetExchangeDateTime", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -449,9 +413,7 @@ namespace Jalravan.Sdk.Api
                     { "TimeZone", timeZone.ToString() }
                 };
 
-                var result = Client.Instance.GetData<ExchangeHours>(this.EndpointUrl + "/GetExchangeHours", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<ExchangeHours>(this.EndpointUrl + "/GetExchangeHours", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -475,9 +437,7 @@ namespace Jalravan.Sdk.Api
                     { "TimeZone", timeZone.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<ExchangeHours>(this.EndpointUrl + "/GetExchangeHours", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<ExchangeHours>(this.EndpointUrl + "/GetExchangeHours", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -503,9 +463,7 @@ namespace Jalravan.Sdk.Api
                     { "TimeZone", timeZone.ToString() }
                 };
 
-                var result = Client.Instance.GetData<ExchangeHours[]>(this.EndpointUrl + "/GetExchangeHoursRange", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<ExchangeHours[]>(this.EndpointUrl + "/GetExchangeHoursRange", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -531,9 +489,7 @@ namespace Jalravan.Sdk.Api
                     { "TimeZone", timeZone.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<ExchangeHours[]>(this.EndpointUrl + "/GetExchangeHoursRange", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<ExchangeHours[]>(this.EndpointUrl + "/GetExchangeHoursRange", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -559,9 +515,7 @@ namespace Jalravan.Sdk.Api
                     { "EndDate", endDate.ToString() }
                 };
 
-                var result = Client.Instance.GetData<Holiday[]>(this.EndpointUrl + "/GetHolidays", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<Holiday[]>(this.EndpointUrl + "/GetHolidays", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -587,9 +541,7 @@ namespace Jalravan.Sdk.Api
                     { "EndDate", endDate.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<Holiday[]>(this.EndpointUrl + "/GetHolidays", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<Holiday[]>(this.EndpointUrl + "/GetHolidays", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -613,9 +565,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = Client.Instance.GetData<StringResult>(this.EndpointUrl + "/GetNextDate", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<StringResult>(this.EndpointUrl + "/GetNextDate", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -639,9 +589,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<StringResult>(this.EndpointUrl + "/GetNextDate", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<StringResult>(this.EndpointUrl + "/GetNextDate", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -665,9 +613,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = Client.Instance.GetData<StringResult>(this.EndpointUrl + "/GetPriorDate", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<StringResult>(this.EndpointUrl + "/GetPriorDate", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -691,9 +637,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<StringResult>(this.EndpointUrl + "/GetPriorDate", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<StringResult>(this.EndpointUrl + "/GetPriorDate", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -715,9 +659,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = Client.Instance.GetData<SettlementSchedule>(this.EndpointUrl + "/GetSettlementDate", dict, useHttps);
-
-                return result;
+                return Client.Instance.GetData<SettlementSchedule>(this.EndpointUrl + "/GetSettlementDate", dict, useHttps);
             }
             catch (Exception ex)
             {
@@ -739,9 +681,7 @@ namespace Jalravan.Sdk.Api
                     { "Date", date.ToString() }
                 };
 
-                var result = await Client.Instance.GetDataAsync<SettlementSchedule>(this.EndpointUrl + "/GetSettlementDate", dict, useHttps);
-
-                return result;
+                return await Client.Instance.GetDataAsync<SettlementSchedule>(this.EndpointUrl + "/GetSettlementDate", dict, useHttps);
             }
             catch (Exception ex)
             {

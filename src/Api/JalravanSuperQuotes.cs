@@ -83,8 +83,7 @@ namespace Jalravan.Sdk.Api
                     { "IdentifierType", identifierType.ToString() }
                 };
 
-                Quote[] GetQuote = Jalravan.Sdk.Client.Instance.GetData<Jalravan.Sdk.Api.Models.JalravanSuperQuotes.Quote[]>(EndpointUrl + "/GetQuotes", parameters, useHttps);
-                return GetQuote;
+                return Jalravan.Sdk.Client.Instance.GetData<Jalravan.Sdk.Api.Models.JalravanSuperQuotes.Quote[]>(EndpointUrl + "/GetQuotes", parameters, useHttps);
 
 
             }
@@ -106,8 +105,7 @@ namespace Jalravan.Sdk.Api
                     { "IdentifierType", identifierType.ToString() }
                 };
 
-                Quote[] GetQuote = await Jalravan.Sdk.Client.Instance.GetDataAsync<Jalravan.Sdk.Api.Models.JalravanSuperQuotes.Quote[]>(EndpointUrl + "/GetQuotes", parameters, useHttps);
-                return GetQuote;
+                return await Jalravan.Sdk.Client.Instance.GetDataAsync<Jalravan.Sdk.Api.Models.JalravanSuperQuotes.Quote[]>(EndpointUrl + "/GetQuotes", parameters, useHttps);
 
 
             }
